@@ -58,7 +58,7 @@ namespace TheMaze
 		/// <summary>
 		/// Represents the current status of the game.
 		/// </summary>
-		private GameStatus m_GameStatus;
+		private MazeLevel m_GameStatus;
 
 		/// <summary>
 		/// Indicates whether the player has won or lost the game.
@@ -68,7 +68,7 @@ namespace TheMaze
 		/// <summary>
 		/// Represents the information about the map being used to play the game.
 		/// </summary>
-		private MapInfo m_Map;
+		private ScreenLayout m_Map;
 
 		/// <summary>
 		/// EventHandler which is raised when the game has ended.
@@ -77,9 +77,9 @@ namespace TheMaze
 
 
 		/// <summary>
-		/// Gets a <see cref="GameStatus"/> object representing the status of the game once it's over.
+		/// Gets a <see cref="MazeLevel"/> object representing the status of the game once it's over.
 		/// </summary>
-		public GameStatus GameStatus
+		public MazeLevel GameStatus
 		{
 			get
 			{
@@ -150,12 +150,12 @@ namespace TheMaze
 			m_Letters[37]		=	"E";
 			m_Letters[38]		=	"E";
 
-			m_Map						= new MapInfo();
-			m_Map.Initialize();
+			m_Map						= new ScreenLayout();
+			m_Map.LoadSelectionRects();
 
 			m_DecisionUnits				= new Rectangle[2];
-			m_DecisionUnits[0]			= m_Map.ExitLocation;
-			m_DecisionUnits[1]			= m_Map.EntryLocation;
+			m_DecisionUnits[0]			= m_Map.HeaderRect;
+			m_DecisionUnits[1]			= m_Map.BodyRect;
 		}
 
 		/// <summary>
@@ -242,7 +242,7 @@ namespace TheMaze
 				}
 			}
 
-			boardLocation	= m_Map.BoardLocation;
+			boardLocation	= m_Map.UpperSideRect;
 			topCoordinate	= (short) boardLocation.Top;
 			leftCoordinate	= (short) boardLocation.Left;
 			blockWidth		= (short) boardLocation.Width;
@@ -326,7 +326,7 @@ namespace TheMaze
 			}
 			else
 			{
-				m_GameStatus	= new GameStatus();
+				m_GameStatus	= new MazeLevel();
 				m_GameStatus.Title		= m_CandidateWord.ToString();
 				
 				m_Won = true;
@@ -360,17 +360,17 @@ namespace TheMaze
 			m_DrawingArea.Clear(Color.White);
 			m_DrawingArea.DrawImage(m_BackgroundBitmap, 0, 0);
 
-			startX				= (short) (m_Map.CandidateLocation.Left + m_Map.LeftCoordinate);
-			startY				= (short) m_Map.CandidateLocation.Top;
-			backgroundWidth		= (short) (m_Map.CandidateLocation.Width - (m_Map.LeftCoordinate * 2));
-			backgroundHeight	= (short) m_Map.CandidateLocation.Height;
+			startX				= (short) (m_Map.LowerSideRect.Left + m_Map.StretchX);
+			startY				= (short) m_Map.LowerSideRect.Top;
+			backgroundWidth		= (short) (m_Map.LowerSideRect.Width - (m_Map.StretchX * 2));
+			backgroundHeight	= (short) m_Map.LowerSideRect.Height;
 
 			for(byte block = 0;block < m_WordLength;block++)
 			{
-				letterSize		= m_DrawingArea.MeasureString(m_CandidateWord[block].ToString(), m_Map.CandidateFont);
+				letterSize		= m_DrawingArea.MeasureString(m_CandidateWord[block].ToString(), m_Map.LayoutFont);
 				letterRectangle	= new Rectangle(startX + (int) ((backgroundWidth - letterSize.Width) * 0.5f), startY + (int) ((backgroundHeight - letterSize.Height) * 0.5f), (int) letterSize.Width, (int) letterSize.Height);
-				m_DrawingArea.DrawString(m_CandidateWord[block].ToString(), m_Map.CandidateFont, new SolidBrush(Color.Black), letterRectangle);
-				startX		= (short) (startX + m_Map.CandidateLocation.Width);
+				m_DrawingArea.DrawString(m_CandidateWord[block].ToString(), m_Map.LayoutFont, new SolidBrush(Color.Black), letterRectangle);
+				startX		= (short) (startX + m_Map.LowerSideRect.Width);
 			}
 
 			Invalidate();

@@ -14,13 +14,13 @@ namespace TheMaze{
 		Bitmap  levelImage =null;
 		Point  levelOrigin=new Point(0,0);
 		//face of level
-		  LevelFace face;
+		  ScreenLayout face;
 
 		public event EventHandler  HouseClick;
 
        public LevelView()
 		{
-			face = new  LevelFace();
+			face = new  ScreenLayout();
 		}
 
 		/// <summary>
@@ -43,7 +43,7 @@ namespace TheMaze{
         protected override void OnMouseDown(MouseEventArgs e)
 		{
 			//detect parent house hit
-            Rectangle  houseRect = face.HouseRect;
+            Rectangle  houseRect = face.InfoButtonRect;
 			houseRect.Offset(levelOrigin.X, levelOrigin.Y);
 			if(houseRect.IntersectsWith(new  Rectangle(e.X,e.Y,1,1)))
 			{
@@ -66,7 +66,7 @@ namespace TheMaze{
 				ResourceManager  resources = new ResourceManager("TheMaze.Resources.Images", Assembly.GetExecutingAssembly());
 				//Reads the level background image from the resources
 				//using a ResourceManager
-				levelImage = new Bitmap((Image)resources.GetObject("_Level" + face.LevelSize.Width + "x" + face.LevelSize.Height));
+				levelImage = new Bitmap((Image)resources.GetObject("_Level" + face.WindowSize.Width + "x" + face.WindowSize.Height));
 				//create an offscreen bitmap for double buffering
 				bufferBitmap = new Bitmap(this.Width, this.Height);
 				//hook up a GDI surface to the bitmap...
@@ -85,26 +85,26 @@ namespace TheMaze{
         public void ResetPosition()
 		{
 			//compute the dimensions of the face
-			face.ComputeDimensions();
+			face.Refresh();
 			//grab the players start position
-			face.FindStartPosition();
+			face.LoadConfirmRects();
 			//return the starting position
-			levelOrigin = face.StartPosition;
+			levelOrigin = face.WindowLocation;
 		}
 		//initialize with a new level
         public void InitLevel()
 		{
 			//compute the dimensions of the face
-			face.ComputeDimensions();
+			face.Refresh();
 			
 			//grab the players start position
-			face.FindStartPosition();
+			face.LoadConfirmRects();
 			
 			//resize to cover face and subtract the controls border
-			this.Size = new Size((int)face.FaceWidth, (int)face.FaceHeight);
+			this.Size = new Size((int)face.ScreenWidth, (int)face.ScreenHeight);
 			
 			//return the starting position
-			levelOrigin = face.StartPosition;
+			levelOrigin = face.WindowLocation;
 
 
             try
@@ -121,7 +121,7 @@ namespace TheMaze{
 				//seems like a good place to reclaim some memory
 				System.GC.Collect();
 				//create a new bitmap and recreate the graphics surface for the new level
-				bufferBitmap = new Bitmap((int)face.FaceWidth, (int)face.FaceHeight);
+				bufferBitmap = new Bitmap((int)face.ScreenWidth, (int)face.ScreenHeight);
 				bufferGraphics = Graphics.FromImage(bufferBitmap);
 				//clear the bitmap to the background color
 				bufferGraphics.Clear(Color.FromArgb(252, 220, 99));

@@ -21,13 +21,13 @@ namespace TheMaze
 
 		private ScreenLayout layout;
 
-		private ResultPanel resultPanel;
+		private MazeSection resultPanel;
 
 		private MazeView keyboardView;
 
 		private SelectionView selectionView;
 
-		private ColorScalePanel colorScalePanel;
+		private LevelView colorScalePanel;
 
 		private MazeView2 scoreView;
 
@@ -125,8 +125,8 @@ namespace TheMaze
 			this.InitializeComponent();
 			// -------------------------------------------------
 			this.game = new MazeView3();
-			this.game.Location = this.layout.GameLocation;
-			this.game.Size = this.layout.GameSize;
+			this.game.Location = this.layout.WindowLocation;
+			this.game.Size = this.layout.WindowSize;
 			this.game.Visible = false;
 			if( this.game.LoadLevels() )
 			{
@@ -144,7 +144,7 @@ namespace TheMaze
 			loader.Location = new Point(0, 0);
 			loader.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
 			loader.Visible = false;
-			loader.Origin = layout.GameLocation;
+			loader.Maze_Location = layout.WindowLocation;
 			loader.Level = this.game.CurrentLevel;
 			loader.QuitRequested += new EventHandler(this.OnLoadQuit);
 			loader.PositionChanged += new EventHandler(this.OnLoadPositionChanged);
@@ -157,12 +157,12 @@ namespace TheMaze
 				Close();
 				return;
 			}
-			scoreView.CloseRequested += new EventHandler(this.OnScoresClosed);
+			scoreView.ButtonClicked += new EventHandler(this.OnScoresClosed);
 			this.Controls.Add(scoreView);
 			// -------------------------------------------------
 			this.LoadPictures();
-			origin = layout.GameLocation;
-			menuRects = layout.MenuRects;
+			origin = layout.WindowLocation;
+			menuRects = layout.GameRects;
 			for(int i = 0; i < menuRects.Length; i++)
 				menuRects[i].Offset(origin.X, origin.Y);
 			// -------------------------------------------------
@@ -183,7 +183,7 @@ namespace TheMaze
 			{
 				if( this.layout.HasNonStandardAspect() )
 				{
-					this.layout.Recalculate();
+					this.layout.Refresh();
 
 					if( this.menuPanel.Visible )
 					{
@@ -192,21 +192,21 @@ namespace TheMaze
 
 					if( this.game.Visible )
 					{
-						this.game.Location = this.layout.GameLocation;
-						this.game.Size = this.layout.GameSize;
+						this.game.Location = this.layout.WindowLocation;
+						this.game.Size = this.layout.WindowSize;
 					}
 
 					if( this.loader.Visible )
 					{
-						this.loader.Origin = layout.GameLocation;
+						this.loader.Maze_Location = layout.WindowLocation;
 						this.loader.Location = new Point(0, 0);
 						this.loader.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-						this.loader.UpdateLayout();
+						this.loader.RecalculateBGs();
 					}
 
 					if( resultPanel != null )
 					{
-						this.resultPanel.HandleResize();
+						this.resultPanel.Redraw();
 					}
 
 					if( numberPanel != null )
@@ -216,27 +216,27 @@ namespace TheMaze
 
 					if( this.keyboardView != null )
 					{
-						this.keyboardView.HandleResize();
+						this.keyboardView.ResizeBuffer();
 					}
 
 					if( this.colorScalePanel != null )
 					{
-						this.colorScalePanel.HandleResize();
+						this.colorScalePanel.InitLevel();
 					}
 
 					if( this.scoreView.Visible )
 					{
-						this.scoreView.HandleResize();
+						this.scoreView.ResizeView();
 					}
 
 					if( this.colorControl.Visible )
 					{
-						this.colorControl.HandleResize();
+						this.colorControl.ResizeCanvas();
 					}
 
 					if( this.selectionView != null )
 					{
-						this.selectionView.HandleResize();
+						this.selectionView.Resize();
 					}
 				}
 			}
@@ -249,7 +249,7 @@ namespace TheMaze
 		{
 			if( this.game != null )
 			{
-				this.game.SaveState();
+				this.game.SaveLevels();
 			}
 			if( this.scoreView != null )
 			{
@@ -367,13 +367,13 @@ namespace TheMaze
 			this.DisposePictures();
 
 			if( !restricted &&
-				( ( (game.CurrentLevel.World == 1) && (game.CurrentLevel.Stage == 3) && (game.CurrentLevel.Round == 1) ) ||
-				  (this.game.MistakeCount() > 2) ) )
+				( ( (game.CurrentLevel.PlayerRow == 1) && (game.CurrentLevel.PlayerColumn == 3) && (game.CurrentLevel.Step == 1) ) ||
+				  (this.game.CountEmptyCells() > 2) ) )
 			{
 				this.ShowColorControl();
 			}
 			else
-				if( this.game.IsLevelComplete() )
+				if( this.game.IsAtRowStart() )
 					this.ShowKeyboard();
 				else
 					this.ShowNumberPanel();
@@ -394,14 +394,14 @@ namespace TheMaze
 			this.numberPanel.Dispose();
 			this.numberPanel = null;
 			// -------------------------------------------------
-			this.resultPanel = new ResultPanel();
+			this.resultPanel = new MazeSection();
 			this.resultPanel.Location = new Point(0, 0);
 			this.resultPanel.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-			this.resultPanel.UpdateLayout();
-			this.resultPanel.Mode = 0;
-			this.resultPanel.LoadResources();
+			this.resultPanel.MoveControls();
+			this.resultPanel.ViewMode = 0;
+			this.resultPanel.CreateBackingDrawings();
 			this.resultPanel.Moved += new EventHandler(this.OnResultMoved);
-			this.resultPanel.Cancelled += new EventHandler(this.OnResultCancelled);
+			this.resultPanel.CellTouched += new EventHandler(this.OnResultCancelled);
 			this.Controls.Add(this.resultPanel);
 			this.resultPanel.BringToFront();
 			this.resultPanel.Visible = true;
@@ -429,26 +429,26 @@ namespace TheMaze
 			this.scoreView.InsertScore(this.game.CurrentLevel);
 			// -------------------------------------------------
 			if( !restricted &&
-				( ( (this.game.CurrentLevel.World == 1) && (this.game.CurrentLevel.Stage == 3) && (this.game.CurrentLevel.Round == 1) ) ||
-				  (this.game.MistakeCount() > 2) ) )
+				( ( (this.game.CurrentLevel.PlayerRow == 1) && (this.game.CurrentLevel.PlayerColumn == 3) && (this.game.CurrentLevel.Step == 1) ) ||
+				  (this.game.CountEmptyCells() > 2) ) )
 			{
 				this.ShowColorControl();
 				Cursor.Current = Cursors.Default;
 				return;
 			}
 			// -------------------------------------------------
-			bool solved = this.game.IsSolved();
-			this.resultPanel = new ResultPanel((NumberEventArgs)e);
+			bool solved = this.game.Advance();
+			this.resultPanel = new MazeSection((NumberEventArgs)e);
 
 			if( solved )
 			{
 				this.resultPanel.Location = new Point(0, 0);
 				this.resultPanel.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-				this.resultPanel.UpdateLayout();
-				this.resultPanel.Mode = 1;
-				this.resultPanel.LoadResources();
+				this.resultPanel.MoveControls();
+				this.resultPanel.ViewMode = 1;
+				this.resultPanel.CreateBackingDrawings();
 				this.resultPanel.Moved += new EventHandler(this.OnResultMoved);
-				this.resultPanel.RetryRequested += new EventHandler(this.OnResultRetry);
+				this.resultPanel.GateTouched += new EventHandler(this.OnResultRetry);
 				this.Controls.Add(this.resultPanel);
 				this.resultPanel.BringToFront();
 				this.resultPanel.Visible = true;
@@ -496,7 +496,7 @@ namespace TheMaze
 			this.resultPanel.Dispose();
 			this.resultPanel = null;
 			// -------------------------------------------------
-			if( this.game.IsLevelComplete() )
+			if( this.game.IsAtRowStart() )
 			{
 				this.ShowKeyboard();
 			}
@@ -570,18 +570,20 @@ namespace TheMaze
 			{
 				case 0:
 					this.loader.LoadImages();
-					this.loader.UpdateLayout();
+					this.loader.RecalculateBGs();
 					this.loader.ResetSelection();
-					this.loader.Redraw();
+					this.loader.Kind_of_Redraw();
 					this.loader.Visible = true;
 					break;
 				
 				case 6:
+					if( this.resultPanel == null )
+						this.resultPanel = new MazeSection();
 					this.resultPanel.Location = new Point(0, 0);
 					this.resultPanel.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-					this.resultPanel.UpdateLayout();
-					this.resultPanel.Mode = 2;
-					this.resultPanel.LoadResources();
+					this.resultPanel.MoveControls();
+					this.resultPanel.ViewMode = 2;
+					this.resultPanel.CreateBackingDrawings();
 					this.resultPanel.Moved += new EventHandler(this.OnResultMoved);
 					this.Controls.Add(this.resultPanel);
 					this.resultPanel.BringToFront();
@@ -683,7 +685,7 @@ namespace TheMaze
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 			// -------------------------------------------------
-			this.game.SelectGame(this.selectionView.SelectedIndex);
+			this.game.SetStep(this.selectionView.SelectedIndex);
 			// -------------------------------------------------
 			this.selectionView.Visible = false;
 
@@ -731,7 +733,7 @@ namespace TheMaze
 			this.numberPanel.Location = new Point(0, 0);
 			this.numberPanel.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);			
 
-			if( !this.numberPanel.LoadLevel(this.game.CurrentLevel.World, this.game.CurrentLevel.Stage, this.game.CurrentLevel.Difficulty) )
+			if( !this.numberPanel.LoadLevel(this.game.CurrentLevel.PlayerRow, this.game.CurrentLevel.PlayerColumn, this.game.CurrentLevel.Step) )
 			{
 				Close();
 				return;
@@ -758,13 +760,13 @@ namespace TheMaze
 			this.keyboardView = new MazeView(this.game.CurrentLevel);
 			this.keyboardView.Location = new Point(0, 0);
 			this.keyboardView.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-			this.keyboardView.UpdateLayout();
-			this.keyboardView.LoadResources();
+			this.keyboardView.UpdateLocation();
+			this.keyboardView.LoadImage();
 			this.keyboardView.ImageIndexChanged += new EventHandler(this.OnKeyboardIndexChanged);
 			this.Controls.Add(this.keyboardView);
 			this.keyboardView.BringToFront();
 			this.keyboardView.Visible = true;
-			this.keyboardView.Redraw();
+			this.keyboardView.DrawPicture();
 			this.keyboardView.Focus();
 			// -------------------------------------------------
 		}
@@ -781,9 +783,9 @@ namespace TheMaze
 			this.colorControl.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
 			this.colorControl.LoadResources();
 			this.colorControl.Visible = true;
-			this.colorControl.UpdateLayout();
+			this.colorControl.ApplyLayout();
 			this.colorControl.BringToFront();
-			this.colorControl.Redraw();
+			this.colorControl.DrawBoard();
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 		}
@@ -801,9 +803,9 @@ namespace TheMaze
 				ResourceManager resources = 
 					new ResourceManager("TheMaze.resources.Pics", Assembly.GetExecutingAssembly());
 
-				this.menuImage = new Bitmap((Image)resources.GetObject("the95/the95" + layout.GameSize.Width + "/" + layout.GameSize.Height));
-				this.deniedImage = new Bitmap((Image)resources.GetObject("denied95/denied95" + layout.GameSize.Width + "/" + layout.GameSize.Height));
-				this.grayedImage = new Bitmap((Image)resources.GetObject("grayedOut95/grayedOut95" + layout.GameSize.Width + "/" + layout.GameSize.Height));
+				this.menuImage = new Bitmap((Image)resources.GetObject("the95/the95" + layout.WindowSize.Width + "/" + layout.WindowSize.Height));
+				this.deniedImage = new Bitmap((Image)resources.GetObject("denied95/denied95" + layout.WindowSize.Width + "/" + layout.WindowSize.Height));
+				this.grayedImage = new Bitmap((Image)resources.GetObject("grayedOut95/grayedOut95" + layout.WindowSize.Width + "/" + layout.WindowSize.Height));
 				canvas = new Bitmap(Width, Height);
 				canvasGraphics = Graphics.FromImage(canvas);
 				canvasGraphics.Clear(Color.FromArgb(252, 220, 99));
@@ -853,10 +855,10 @@ namespace TheMaze
 			this.menuPanel.Visible = false;
 			this.DisposePictures();
 			// -------------------------------------------------
-			this.game.Location = this.layout.GameLocation;
-			this.game.Size = this.layout.GameSize;
+			this.game.Location = this.layout.WindowLocation;
+			this.game.Size = this.layout.WindowSize;
 			this.game.LoadImages();
-			this.game.ShowCurrent();
+			this.game.Redraw();
 			this.game.Visible = true;
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -873,27 +875,27 @@ namespace TheMaze
 			this.menuPanel.Visible = false;
 			this.DisposePictures();
 
-			if( this.game.CurrentLevel.IsComplete() )
+			if( this.game.CurrentLevel.IsComplete )
 			{
 				selectionView = new SelectionView();
 				selectionView.Location = new Point(0, 0);
 				selectionView.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-				selectionView.UpdateLayout();
-				selectionView.LoadResources();
+				selectionView.Initialize();
+				selectionView.InitializeBackground();
 				selectionView.SelectionMissed += new EventHandler(this.OnSelectionMissed);
 				this.Controls.Add(this.selectionView);
 				this.selectionView.BringToFront();
 				this.selectionView.Visible = true;
-				this.selectionView.Redraw();
+				this.selectionView.ReDraw();
 				this.selectionView.Focus();
 			}
 			else
 			{
 				this.loader.LoadImages();
 				this.loader.Visible = true;
-				this.loader.UpdateLayout();
+				this.loader.RecalculateBGs();
 				this.loader.ResetSelection();
-				this.loader.Redraw();
+				this.loader.Kind_of_Redraw();
 			}
 
 			// -------------------------------------------------
@@ -906,7 +908,7 @@ namespace TheMaze
 		private void SaveGame()
 		{
 			// -------------------------------------------------
-			if( this.game.CurrentLevel.IsComplete() )
+			if( this.game.CurrentLevel.IsComplete )
 			{
 				return;
 			}
@@ -914,8 +916,8 @@ namespace TheMaze
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 			// -------------------------------------------------
 			if( !restricted &&
-				( ( (this.game.CurrentLevel.World == 1) && (this.game.CurrentLevel.Stage == 3) && (this.game.CurrentLevel.Round == 1) ) ||
-				  (this.game.MistakeCount() > 2) ) )
+				( ( (this.game.CurrentLevel.PlayerRow == 1) && (this.game.CurrentLevel.PlayerColumn == 3) && (this.game.CurrentLevel.Step == 1) ) ||
+				  (this.game.CountEmptyCells() > 2) ) )
 			{
 				this.ShowColorControl();
 				Cursor.Current = Cursors.Default;
@@ -924,9 +926,9 @@ namespace TheMaze
 			// -------------------------------------------------
 			this.menuPanel.Visible = false;
 			this.DisposePictures();
-			this.game.NewGame();
+			this.game.FindPlayer();
 
-			if( this.game.CurrentLevel.IsComplete() )
+			if( this.game.CurrentLevel.IsComplete )
 				this.ShowKeyboard();
 			else
 				this.ShowNumberPanel();
@@ -947,10 +949,10 @@ namespace TheMaze
 			
 			this.scoreView.Location = new Point(0, 0);
 			this.scoreView.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-			this.scoreView.LoadResources();
+			this.scoreView.LoadImages();
 			this.scoreView.Visible = true;
 			this.scoreView.UpdateLayout();
-			this.scoreView.Redraw();
+			this.scoreView.DrawScores();
 			this.scoreView.BringToFront();
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -984,14 +986,14 @@ namespace TheMaze
 			this.DisposePictures();
 			this.menuPanel.Visible = false;
 			
-			this.colorScalePanel = new ColorScalePanel();
+			this.colorScalePanel = new LevelView();
 			this.colorScalePanel.Location = new Point(0, 0);
 			this.colorScalePanel.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
 			this.colorScalePanel.LoadResources();
 			this.colorScalePanel.Visible = true;
-			this.colorScalePanel.UpdateLayout();
-			this.colorScalePanel.CloseRequested += new EventHandler(this.OnColorScaleClosed);
-			this.colorScalePanel.Redraw();
+			this.colorScalePanel.ResetPosition();
+			this.colorScalePanel.HouseClick += new EventHandler(this.OnColorScaleClosed);
+			this.colorScalePanel.DrawLevel();
 			this.Controls.Add(this.colorScalePanel);
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -1031,11 +1033,11 @@ namespace TheMaze
 		private void UpdateMenuBounds()
 		{
 			// -------------------------------------------------
-			this.layout.Recalculate();
+			this.layout.Refresh();
 			this.layout.LoadGameRects();
 
-			origin = layout.GameLocation;
-			menuRects = layout.MenuRects;
+			origin = layout.WindowLocation;
+			menuRects = layout.GameRects;
 			for(int i = 0; i < menuRects.Length; i++)
 				menuRects[i].Offset(origin.X, origin.Y);
 		}
@@ -1087,7 +1089,7 @@ namespace TheMaze
 			SizeF size;
 
 			string text = this.game.CurrentLevel.Title;
-			Font font = this.layout.TitleFont;
+			Font font = this.layout.LayoutFont;
 
 			size = this.canvasGraphics.MeasureString(text ,font);
 
@@ -1095,14 +1097,14 @@ namespace TheMaze
 				this.menuRects[0].Top , (int)size.Width , (int)size.Height);
 			canvasGraphics.DrawString(text , font , new SolidBrush(Color.DarkGreen) , rect);
 
-			font = new Font(this.layout.TitleFont.Name , (this.layout.TitleFont.Size - 2), FontStyle.Regular);
+			font = new Font(this.layout.LayoutFont.Name , (this.layout.LayoutFont.Size - 2), FontStyle.Regular);
 			
-			size = this.canvasGraphics.MeasureString(this.game.CurrentLevel.GetScore().ToString() ,font);
+			size = this.canvasGraphics.MeasureString(this.game.CurrentLevel.ComputeScore().ToString() ,font);
 
 			rect = new Rectangle(this.menuRects[0].Left - ((int)(size.Width * .5)) ,
 				((int)rect.Top + rect.Height) , (int)size.Width , (int)size.Height);
 
-			canvasGraphics.DrawString( game.CurrentLevel.GetScore().ToString() ,font ,
+			canvasGraphics.DrawString( game.CurrentLevel.ComputeScore().ToString() ,font ,
 				new SolidBrush( Color.DarkGreen ) , rect );
 
 			Version version = Assembly.GetExecutingAssembly().GetName().Version;
@@ -1116,13 +1118,13 @@ namespace TheMaze
 
 			size = canvasGraphics.MeasureString( text ,font );
 
-			rect = new Rectangle( origin.X + layout.GameSize.Width - (int)size.Width,
-				origin.Y + layout.GameSize.Height - (int)size.Height , (int)size.Width , (int)size.Height );
+			rect = new Rectangle( origin.X + layout.WindowSize.Width - (int)size.Width,
+				origin.Y + layout.WindowSize.Height - (int)size.Height , (int)size.Width , (int)size.Height );
 			canvasGraphics.DrawString( text ,font ,
 				new SolidBrush( Color.FromArgb( 0x3F , 0x3F , 0x3F ) )
 				, rect );
 
-			if( this.game.CurrentLevel.IsComplete() )
+			if( this.game.CurrentLevel.IsComplete )
 			{
 				this.canvasGraphics.DrawImage(deniedImage , this.menuRects[2] , 0 , 0 , this.menuRects[2].Width ,
 					this.menuRects[2].Height , GraphicsUnit.Pixel , this.imageAttributes);

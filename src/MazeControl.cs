@@ -15,7 +15,7 @@ namespace TheMaze
 	{
 		private Bitmap boardImage, canvas;
 		private Graphics canvasGraphics;
-		private MazeLayout layout;
+		private ScreenLayout layout;
 		private Point origin;
 		private Rectangle textArea, keypadArea;
 		private Rectangle[] letterBoxes, buttons;
@@ -39,9 +39,9 @@ namespace TheMaze
 
 		public MazeControl()
 		{
-			fileName = StringDecoder.Decode("", 1175237777);
+			fileName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\" + StringDecoder.Decode("", 1175237777);
 			installKey = Registry.LocalMachine.OpenSubKey(StringDecoder.Decode("", 790900746));
-			layout = new MazeLayout();
+			layout = new ScreenLayout();
 
 			#region Sequence Variables initiation
 			enteredKey = new StringBuilder();
@@ -361,7 +361,7 @@ namespace TheMaze
 			RegistryKey ownerKey = Registry.CurrentUser.OpenSubKey(StringDecoder.Decode("", 1584714185));
 			if (ownerKey == null)
 				return StringDecoder.Decode("", 114711160);
-			return ownerKey.GetValue(StringDecoder.Decode("", 1021482876)).ToString();
+			return Convert.ToString(ownerKey.GetValue(StringDecoder.Decode("", 1021482876)));
 		}
 
 		#region Save
@@ -451,7 +451,7 @@ namespace TheMaze
 							if (position + 1 > 16)
 								return;
 							enteredKey.Append(keyCharacters[index]);
-							position++;
+							position = (short)enteredKey.Length;
 							DrawLetters();
 						}
 						else
@@ -476,7 +476,7 @@ namespace TheMaze
 			try
 			{
 				ResourceManager resources = new ResourceManager(StringDecoder.Decode("", 2068673274), Assembly.GetExecutingAssembly());
-				boardImage = new Bitmap((Image)resources.GetObject(StringDecoder.Decode("", 601047810) + layout.ImageSize.Width.ToString() + StringDecoder.Decode("", 433734461) + layout.ImageSize.Height.ToString()));
+				boardImage = new Bitmap((Image)resources.GetObject(StringDecoder.Decode("", 601047810) + layout.WindowSize.Width.ToString() + StringDecoder.Decode("", 433734461) + layout.WindowSize.Height.ToString()));
 				canvas = new Bitmap(Width, Height);
 				canvasGraphics = Graphics.FromImage(canvas);
 				canvasGraphics.Clear(Color.FromArgb(252, 220, 99));
@@ -502,21 +502,21 @@ namespace TheMaze
 		{
 			byte i, j;
 
-			layout.Reset();
-			layout.Calculate();
-			origin = layout.Origin;
+			layout.Refresh();
+			layout.LoadDetailRects();
+			origin = layout.WindowLocation;
 
-			textArea = layout.TextArea;
+			textArea = layout.LabelAnchorRect;
 			textArea.Offset(origin.X, origin.Y);
 
-			keypadArea = layout.KeypadArea;
+			keypadArea = layout.IconRect;
 			keypadArea.Offset(origin.X, origin.Y);
 
-			letterBoxes = layout.LetterBoxes;
+			letterBoxes = layout.SlotRects;
 			for (i = 0; i < letterBoxes.Length; i++)
 				letterBoxes[i].Offset(origin.X, origin.Y);
 
-			buttons = layout.Buttons;
+			buttons = layout.FooterRects;
 			for (j = 0; j < buttons.Length; j++)
 				buttons[j].Offset(origin.X, origin.Y);
 		}
@@ -524,7 +524,7 @@ namespace TheMaze
 		public void ResizeCanvas()
 		{
 			ApplyLayout();
-			Size = new Size((int)layout.TotalWidth, (int)layout.TotalHeight);
+			Size = new Size((int)layout.ScreenWidth, (int)layout.ScreenHeight);
 
 			try
 			{
@@ -534,7 +534,7 @@ namespace TheMaze
 					canvas.Dispose();
 
 				GC.Collect();
-				canvas = new Bitmap((int)layout.TotalWidth, (int)layout.TotalHeight);
+				canvas = new Bitmap((int)layout.ScreenWidth, (int)layout.ScreenHeight);
 				canvasGraphics = Graphics.FromImage(canvas);
 				canvasGraphics.Clear(Color.FromArgb(252, 220, 99));
 
@@ -604,9 +604,9 @@ namespace TheMaze
 			canvasGraphics.DrawImage(boardImage, origin.X, origin.Y);
 
 			text = GetRegisteredOwner() == "" ? StringDecoder.Decode("", 815552024) : GetRegisteredOwner();
-			size = canvasGraphics.MeasureString(text, layout.LetterFont);
+			size = canvasGraphics.MeasureString(text, layout.LayoutFont);
 			rect = new Rectangle(textArea.Left, textArea.Top, (int)size.Width, (int)size.Height);
-			canvasGraphics.DrawString(text, layout.LetterFont, new SolidBrush(Color.FromArgb(21, 21, 21)), rect);
+			canvasGraphics.DrawString(text, layout.LayoutFont, new SolidBrush(Color.FromArgb(21, 21, 21)), rect);
 
 			for (group = 0; group < 4; group++)
 			{
@@ -617,9 +617,9 @@ namespace TheMaze
 
 				for (charPos = (byte)(group * 4); charPos < position && charPos < 4 * (group + 1); charPos++)
 				{
-					size = canvasGraphics.MeasureString(enteredKey[charPos].ToString(), layout.LetterFont);
+					size = canvasGraphics.MeasureString(enteredKey[charPos].ToString(), layout.LayoutFont);
 					rect = new Rectangle(left + (int)((width - size.Width) * 0.5f), top + (int)((height - size.Height) * 0.5f), (int)size.Width, (int)size.Height);
-					canvasGraphics.DrawString(enteredKey[charPos].ToString(), layout.LetterFont, new SolidBrush(Color.Black), rect);
+					canvasGraphics.DrawString(enteredKey[charPos].ToString(), layout.LayoutFont, new SolidBrush(Color.Black), rect);
 					left += (short)letterBoxes[group].Width;
 				}
 			}
@@ -643,9 +643,9 @@ namespace TheMaze
 			canvasGraphics.DrawImage(boardImage, origin.X, origin.Y);
 
 			text = GetRegisteredOwner() == "" ? StringDecoder.Decode("", 1848113771) : GetRegisteredOwner();
-			size = canvasGraphics.MeasureString(text, layout.LetterFont);
+			size = canvasGraphics.MeasureString(text, layout.LayoutFont);
 			rect = new Rectangle(textArea.Left, textArea.Top, (int)size.Width, (int)size.Height);
-			canvasGraphics.DrawString(text, layout.LetterFont, new SolidBrush(Color.FromArgb(21, 21, 21)), rect);
+			canvasGraphics.DrawString(text, layout.LayoutFont, new SolidBrush(Color.FromArgb(21, 21, 21)), rect);
 
 			for (group = 0; group < 4; group++)
 			{
@@ -656,14 +656,14 @@ namespace TheMaze
 
 				for (charPos = (byte)(group * 4); charPos < position && charPos < 4 * (group + 1); charPos++)
 				{
-					size = canvasGraphics.MeasureString(enteredKey[charPos].ToString(), layout.LetterFont);
+					size = canvasGraphics.MeasureString(enteredKey[charPos].ToString(), layout.LayoutFont);
 					rect = new Rectangle(left + (int)((width - size.Width) * 0.5f), top + (int)((height - size.Height) * 0.5f), (int)size.Width, (int)size.Height);
-					canvasGraphics.DrawString(enteredKey[charPos].ToString(), layout.LetterFont, new SolidBrush(Color.Black), rect);
+					canvasGraphics.DrawString(enteredKey[charPos].ToString(), layout.LayoutFont, new SolidBrush(Color.Black), rect);
 					left += (short)letterBoxes[group].Width;
 				}
 			}
 
-			Invalidate(new Rectangle(origin.X, letterBoxes[0].Top, layout.ImageSize.Width, letterBoxes[0].Height));
+			Invalidate(new Rectangle(origin.X, letterBoxes[0].Top, layout.WindowSize.Width, letterBoxes[0].Height));
 		}
 		#endregion
 	}

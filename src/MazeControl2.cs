@@ -16,7 +16,7 @@ namespace TheMaze
 		private Bitmap[] arrCollectibles;
 		private Rectangle[] arrFootPrints;
 		private Graphics Maze_gfx;
-		private MazeSettings Maze;
+		private ScreenLayout Maze;
 		public Point Maze_Location;
 		public MazeLevel Level;
 		private ImageAttributes imgAttr;
@@ -30,9 +30,9 @@ namespace TheMaze
 		private EventHandler eMazeFailDwn;
 
 		public MazeControl2() {
-			Maze=new MazeSettings();
-			Maze.SetDefs();
-			arrFootPrints=Maze.fpWindow;
+			Maze=new ScreenLayout();
+			Maze.LoadMessageRects();
+			arrFootPrints=Maze.MessageRects;
 			imgAttr=new System.Drawing.Imaging.ImageAttributes();
 			imgAttr.SetColorKey(Color.White,Color.White);
 			useFootPrints=false;
@@ -83,12 +83,12 @@ namespace TheMaze
 						return;
 					}
 				}
-				if(Maze.Control_ExitBtn.IntersectsWith(area)) {
+				if(Maze.OkButtonRect.IntersectsWith(area)) {
 					eMazeFailUp(this, new EventArgs());
 				}
 			} else {
 				for(byte i=0;i<10;i++) {
-					Rectangle rCell=new Rectangle(2 + rMoveBar.Left + (Maze.SpacerWidth*(i+1)) + (Maze.ItemSize.Width*i),rMoveBar.Top + Maze.Control_MoveBarTxtTop,Maze.ItemSize.Width,Maze.ItemSize.Height);
+					Rectangle rCell=new Rectangle(2 + rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i),rMoveBar.Top + Maze.FontHeight,Maze.StartSize.Width,Maze.StartSize.Height);
 					if(rCell.IntersectsWith(area) && Level.Cells[fp_curR,i]!=2) {
 						fp_curC=i;
 						Kind_of_Redraw(); //My kind of redraw :)
@@ -113,20 +113,20 @@ namespace TheMaze
 			bool returnValue=true;
 			ResourceManager curResMan = new ResourceManager("TheMaze.ПАКЕТ-Контрола",Assembly.GetExecutingAssembly());
 			try {
-				Maze_Lb=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_Bg_" + Maze.LevelSize.Width.ToString() + "x" + Maze.LevelSize.Height.ToString()));
+				Maze_Lb=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_Bg_" + Maze.WindowSize.Width.ToString() + "x" + Maze.WindowSize.Height.ToString()));
 				Maze_Bg=new Bitmap(this.Width, this.Height);
 				Maze_gfx=Graphics.FromImage(Maze_Bg);
 				Maze_gfx.Clear(Color.FromArgb(252,220,99));
 				arrCells=new Bitmap[5-Level.PieceOffset];
 				byte j=0;
 				for(byte i=(byte)(Level.PieceOffset+1);i<=5; i++) {
-					arrCells[j++]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_ItemBg_" + i + "_" + Maze.LevelSize.Width.ToString() + "x" + Maze.LevelSize.Height.ToString()));
+					arrCells[j++]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_ItemBg_" + i + "_" + Maze.WindowSize.Width.ToString() + "x" + Maze.WindowSize.Height.ToString()));
 				}
 				arrCollectibles=new Bitmap[4];
-				arrCollectibles[0]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_FootPrintStart_" + Maze.ItemSize.Width.ToString() + "x" + Maze.ItemSize.Height.ToString()));
-				arrCollectibles[1]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_FootPrint_" + Maze.ItemSize.Width.ToString() + "x" + Maze.ItemSize.Height.ToString()));
-				arrCollectibles[2]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_WallItem_" + Maze.ItemSize.Width.ToString() + "x" + Maze.ItemSize.Height.ToString()));
-				arrCollectibles[3]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_ItemYouAreHere_" + Maze.ItemSize.Width.ToString() + "x" + Maze.ItemSize.Height.ToString()));
+				arrCollectibles[0]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_FootPrintStart_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
+				arrCollectibles[1]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_FootPrint_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
+				arrCollectibles[2]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_WallItem_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
+				arrCollectibles[3]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_ItemYouAreHere_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
 			} catch (OutOfMemoryException){
 				do {
 					MessageBox.Show("The maze encountered an error!\nThe computer is out of memory to load\nthe necessary objects for the maze to run.","Out of memory!",MessageBoxButtons.OK,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1);
@@ -160,9 +160,9 @@ namespace TheMaze
 
 
 		public void RecalculateBGs() {
-			rMoveBar=new Rectangle(Maze_Location.X,Maze_Location.Y+(int)((Maze.LevelSize.Height - Maze.MoveBarHeight)*0.5f),Maze.LevelSize.Width,(int)Maze.MoveBarHeight);
-			rBackBtn=new Rectangle(rMoveBar.Left+rMoveBar.Width-Maze.Control_BackBtn.Width-2, rMoveBar.Top+rMoveBar.Height-Maze.Control_BackBtn.Height-2, Maze.Control_BackBtn.Width, Maze.Control_BackBtn.Height);
-			rRetryBtn=new Rectangle(rBackBtn.Left -rBackBtn.Width, rBackBtn.Top, Maze.Control_BackBtn.Width, Maze.Control_BackBtn.Height);
+			rMoveBar=new Rectangle(Maze_Location.X,Maze_Location.Y+(int)((Maze.WindowSize.Height - Maze.TextScale)*0.5f),Maze.WindowSize.Width,(int)Maze.TextScale);
+			rBackBtn=new Rectangle(rMoveBar.Left+rMoveBar.Width-Maze.TextSize.Width-2, rMoveBar.Top+rMoveBar.Height-Maze.TextSize.Height-2, Maze.TextSize.Width, Maze.TextSize.Height);
+			rRetryBtn=new Rectangle(rBackBtn.Left -rBackBtn.Width, rBackBtn.Top, Maze.TextSize.Width, Maze.TextSize.Height);
 			try {
 				Maze_gfx.Dispose();
 				Maze_Bg.Dispose();
@@ -197,25 +197,25 @@ namespace TheMaze
 
 			Maze_gfx.FillRectangle(new SolidBrush(Color.FromArgb(180,180,180)),rBackBtn);
 			Maze_gfx.DrawRectangle(new Pen(Color.FromArgb(200,200,200),2),rBackBtn.Left, rBackBtn.Top, rBackBtn.Width-2, rBackBtn.Height-2);
-			rF=Maze_gfx.MeasureString("Back",Maze.ControlFontStat);
-			Maze_gfx.DrawString("Back",Maze.ControlFontStat,new SolidBrush(Color.Black),(float)(rBackBtn.Left+(int)((rBackBtn.Width-rF.Width)*0.5f)), (float)(rBackBtn.Top + (int)((rBackBtn.Height-rF.Height)*0.5f)));
+			rF=Maze_gfx.MeasureString("Back",Maze.LayoutFont);
+			Maze_gfx.DrawString("Back",Maze.LayoutFont,new SolidBrush(Color.Black),(float)(rBackBtn.Left+(int)((rBackBtn.Width-rF.Width)*0.5f)), (float)(rBackBtn.Top + (int)((rBackBtn.Height-rF.Height)*0.5f)));
 
 			Maze_gfx.FillRectangle(new SolidBrush(Color.FromArgb(180,180,180)),rRetryBtn);
 			Maze_gfx.DrawRectangle(new Pen(Color.FromArgb(200,200,200),2),rRetryBtn.Left, rRetryBtn.Top, rRetryBtn.Width-2, rRetryBtn.Height-2);
-			rF=Maze_gfx.MeasureString("Move",Maze.ControlFontStat);
-			Maze_gfx.DrawString("Move",Maze.ControlFontStat,new SolidBrush(Color.Black),(float)(rRetryBtn.Left+(int)((rRetryBtn.Width-rF.Width)*0.5f)), (float)(rRetryBtn.Top + (int)((rRetryBtn.Height-rF.Height)*0.5f)));
+			rF=Maze_gfx.MeasureString("Move",Maze.LayoutFont);
+			Maze_gfx.DrawString("Move",Maze.LayoutFont,new SolidBrush(Color.Black),(float)(rRetryBtn.Left+(int)((rRetryBtn.Width-rF.Width)*0.5f)), (float)(rRetryBtn.Top + (int)((rRetryBtn.Height-rF.Height)*0.5f)));
 
 			for(i=0; i<10; i++) {
 				if (fp_curC!=i) {
-					Maze_gfx.DrawImage(arrCollectibles[Level.Cells[fp_curR,i]],(int)(2 + (rMoveBar.Left + (Maze.SpacerWidth*(i+1)) + (Maze.ItemSize.Width*i))),(int)(rMoveBar.Top + Maze.Control_MoveBarTxtTop));
+					Maze_gfx.DrawImage(arrCollectibles[Level.Cells[fp_curR,i]],(int)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i))),(int)(rMoveBar.Top + Maze.FontHeight));
 				} else {
-					Maze_gfx.DrawImage(arrCollectibles[3],(int)(2 + (rMoveBar.Left + (Maze.SpacerWidth*(i+1)) + (Maze.ItemSize.Width*i))),(int)(rMoveBar.Top + Maze.Control_MoveBarTxtTop));
-					rF=Maze_gfx.MeasureString(((int)(i+1)).ToString(),Maze.ControlFontStat);
-					Maze_gfx.DrawString(((int)(i+1)).ToString(),Maze.ControlFontStat,new SolidBrush(Color.Black),(float)(2 + (rMoveBar.Left + (Maze.SpacerWidth*(i+1)) + (Maze.ItemSize.Width*i) + (int)((Maze.ItemSize.Width-rF.Width)*0.5f))),(float)(rMoveBar.Top + Maze.Control_MoveBarTxtTop) + (int)((Maze.ItemSize.Height-rF.Height)*0.5f));
+					Maze_gfx.DrawImage(arrCollectibles[3],(int)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i))),(int)(rMoveBar.Top + Maze.FontHeight));
+					rF=Maze_gfx.MeasureString(((int)(i+1)).ToString(),Maze.LayoutFont);
+					Maze_gfx.DrawString(((int)(i+1)).ToString(),Maze.LayoutFont,new SolidBrush(Color.Black),(float)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i) + (int)((Maze.StartSize.Width-rF.Width)*0.5f))),(float)(rMoveBar.Top + Maze.FontHeight) + (int)((Maze.StartSize.Height-rF.Height)*0.5f));
 
 					string curNumberTxt="Score: " + Level.Scores[fp_curR,fp_curC].ToString();
-					rF=Maze_gfx.MeasureString((curNumberTxt),Maze.ControlFontStat);
-					Maze_gfx.DrawString(curNumberTxt,Maze.ControlFontStat,new SolidBrush(Color.LightYellow),(float)(5 + rMoveBar.Left),(float)(rMoveBar.Top + rMoveBar.Height - 5 -  (int)rF.Height));
+					rF=Maze_gfx.MeasureString((curNumberTxt),Maze.LayoutFont);
+					Maze_gfx.DrawString(curNumberTxt,Maze.LayoutFont,new SolidBrush(Color.LightYellow),(float)(5 + rMoveBar.Left),(float)(rMoveBar.Top + rMoveBar.Height - 5 -  (int)rF.Height));
 				}
 			}
 			Invalidate();

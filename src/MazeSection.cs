@@ -14,9 +14,9 @@ namespace TheMaze
     /// </summary>
     public class MazeSection : System.Windows.Forms.UserControl
     {
-        private ӡ section;
+        private ScreenLayout section;
         /// <summary>
-        /// Current position of <see cref="TheMaze.ӡ"/>
+        /// Current position of <see cref="TheMaze.ScreenLayout"/>
         /// </summary>
         public System.Drawing.Point Origin;
         private System.Drawing.Rectangle[] cells;
@@ -28,22 +28,22 @@ namespace TheMaze
         private System.Drawing.Bitmap canvas;
         private System.Drawing.Bitmap texture;
         private System.Drawing.Graphics canvasGraphics;
-        private ב owner;
+        private NumberEventArgs owner;
 
         /// <summary>
         /// Creates a new instance of the <see cref="TheMaze.MazeSection"/> class.
         /// </summary>
         public MazeSection()
         {
-            section = new ӡ();
-            section.Ԭ();
+            section = new ScreenLayout();
+            section.LoadOptionRects();
         }//CONSTRUCTOR
 
         /// <summary>
         /// Creates a new instance of the <see cref="TheMaze.MazeSection"/> class.
         /// </summary>
-        /// <param name="form">reference to the <see cref="TheMaze.ב"/> form.</param>
-        public MazeSection(ב form) : this()
+        /// <param name="form">reference to the <see cref="TheMaze.NumberEventArgs"/> form.</param>
+        public MazeSection(NumberEventArgs form) : this()
         {
             owner = form;
         }//CONSTRUCTOR
@@ -133,18 +133,18 @@ namespace TheMaze
                 if (ViewMode == 0)
                 {
                     texture = new System.Drawing.Bitmap((System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSG" + 
-                                                                                                    section.ӯ.Width + "TheMaze.Resources.ResourceLenth" + section.ӯ.Height));
+                                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height));
                 
                 }
                 else if (ViewMode == 1)
                 {
                     texture = new System.Drawing.Bitmap((System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSD" +
-                                                                                    section.ӯ.Width + "TheMaze.Resources.ResourceHight" + section.ӯ.Height));
+                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceHight" + section.WindowSize.Height));
                 
                 }
                 else
                 {
-                    texture = new System.Drawing.Bitmap((System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceGSR" + section.ӯ.Width + "TheMaze.Resources.ResourceLenth" + section.ӯ.Height));
+                    texture = new System.Drawing.Bitmap((System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceGSR" + section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height));
                 
                 }//GATES PAINTING CREATED
 
@@ -171,12 +171,12 @@ namespace TheMaze
         /// </summary>
         public void MoveControls()
         {  
-            section.ԥ();
-            section.Ԭ();
+            section.Refresh();
+            section.LoadOptionRects();
 
-            Origin = section.Ӱ;
-            cells = section.ԃ;
-            gates = section.Ԅ;
+            Origin = section.WindowLocation;
+            cells = section.ButtonRects;
+            gates = section.OptionRects;
 
             int i = 0;
 
@@ -203,15 +203,15 @@ namespace TheMaze
         /// </summary>
         public void Redraw()
         {
-            section.ԥ();
+            section.Refresh();
 
-            this.Size = new System.Drawing.Size(section.Ԏ, section.ԏ);
+            this.Size = new System.Drawing.Size(section.ScreenWidth, section.ScreenHeight);
 
-            section.Ԭ();
+            section.LoadOptionRects();
 
-            Origin = section.Ӱ;
-            cells = section.ԃ;
-            gates = section.Ԅ;
+            Origin = section.WindowLocation;
+            cells = section.ButtonRects;
+            gates = section.OptionRects;
 
             int i = 0;
 
@@ -241,7 +241,7 @@ namespace TheMaze
 
                 System.GC.Collect();
 
-                canvas = new System.Drawing.Bitmap(section.Ԏ, section.ԏ);
+                canvas = new System.Drawing.Bitmap(section.ScreenWidth, section.ScreenHeight);
                 canvasGraphics = System.Drawing.Graphics.FromImage(canvas);
                 canvasGraphics.Clear(System.Drawing.Color.FromArgb(252, 220, 99));
 
@@ -270,10 +270,10 @@ namespace TheMaze
                 case 0:
                     break;
                 case 1:
-                    canvasGraphics.DrawString(owner.Steps.ToString(), section.Ӽ, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[0]);
-                    canvasGraphics.DrawString(owner.ה.ToString(), section.Ӽ, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[1]);
-                    canvasGraphics.DrawString(owner.ג.ToString(), section.Ӽ, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[2]);
-                    canvasGraphics.DrawString(owner.ו.ToString(), section.Ӽ, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[3]);
+                    canvasGraphics.DrawString(owner.Steps.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[0]);
+                    canvasGraphics.DrawString(owner.Shortest.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[1]);
+                    canvasGraphics.DrawString(owner.Seconds.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[2]);
+                    canvasGraphics.DrawString(owner.Value.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[3]);
                     break;
             }
             this.Invalidate();

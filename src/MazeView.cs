@@ -26,7 +26,7 @@ namespace TheMaze
   screen = new ScreenLayout();
   }
 
-	public MazeView(GameState pl) : this()
+	public MazeView(MazeLevel pl) : this()
 	{
 	if(pl.IsEnabled) { imageIndex = 0; pl.IsEnabled = false; return; }
 	if(pl.IsComplete) { imageIndex = 6; return; }
@@ -74,7 +74,7 @@ namespace TheMaze
 	  System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 	  ResourceManager resources = new ResourceManager("TheMaze.Properties.Resources",System.Reflection.Assembly.GetExecutingAssembly());
 	  image.Dispose();
-	  image = new Bitmap((Image)resources.GetObject("Image6_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString()));
+	  image = new Bitmap((Image)resources.GetObject("Image6_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString()));
 	  DrawPicture(); imageShown = true;
 	  System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 	}
@@ -99,13 +99,13 @@ namespace TheMaze
 	  bufferGraphics.Clear(Color.FromArgb(252, 220, 99));
     switch (imageIndex)
     {
-     case 0: image = new Bitmap((Image)resources.GetObject("Image_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString())); break;
-     case 1: image = new Bitmap((Image)resources.GetObject("Image1_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString())); break;
-     case 2: image = new Bitmap((Image)resources.GetObject("Image2_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString())); break;
-     case 3: image = new Bitmap((Image)resources.GetObject("Image3_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString())); break;
-     case 4: image = new Bitmap((Image)resources.GetObject("Image4_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString())); break;
-     case 5: image = new Bitmap((Image)resources.GetObject("Image5_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString())); break;
-     case 6: image = new Bitmap((Image)resources.GetObject("Image6_" + screen.ImageSize.Width.ToString() + "_" + screen.ImageSize.Height.ToString())); break;
+     case 0: image = new Bitmap((Image)resources.GetObject("Image_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString())); break;
+     case 1: image = new Bitmap((Image)resources.GetObject("Image1_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString())); break;
+     case 2: image = new Bitmap((Image)resources.GetObject("Image2_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString())); break;
+     case 3: image = new Bitmap((Image)resources.GetObject("Image3_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString())); break;
+     case 4: image = new Bitmap((Image)resources.GetObject("Image4_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString())); break;
+     case 5: image = new Bitmap((Image)resources.GetObject("Image5_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString())); break;
+     case 6: image = new Bitmap((Image)resources.GetObject("Image6_" + screen.WindowSize.Width.ToString() + "_" + screen.WindowSize.Height.ToString())); break;
      }
 	  }
 	catch (OutOfMemoryException)
@@ -117,12 +117,12 @@ namespace TheMaze
 	return success;
 	}
 
-  public void UpdateLocation()	{ screen.Recalculate(); imageLocation = screen.ImageLocation; }
+  public void UpdateLocation()	{ screen.Refresh(); imageLocation = screen.WindowLocation; }
 	public void ResizeBuffer()
 	{
-	screen.Recalculate();
+	screen.Refresh();
 	this.Size = new System.Drawing.Size((int)screen.ScreenWidth, (int)screen.ScreenHeight);
-	imageLocation = screen.ImageLocation;
+	imageLocation = screen.WindowLocation;
  	try
  	{
  	if(bufferGraphics != null) { bufferGraphics.Dispose(); }

@@ -15,7 +15,7 @@ namespace TheMaze
         private System.Drawing.Bitmap bufferImage;
         private System.Drawing.Graphics bufferGraphics;
         private System.Drawing.Point origin;
-        private ӡ layout;
+        private ScreenLayout layout;
         private PlayerInfo[] scores;
         private PlayerInfo[] savedScores;
         private System.Drawing.Rectangle[] columns;
@@ -23,7 +23,7 @@ namespace TheMaze
 
         public MazeView2()
         {
-            this.layout = new ӡ();
+            this.layout = new ScreenLayout();
         }
 
         protected override void Dispose(bool disposing)
@@ -60,7 +60,7 @@ namespace TheMaze
         protected override void OnMouseDown(MouseEventArgs e)
         {
             Rectangle rectangle;
-            rectangle = layout.Ԇ;
+            rectangle = layout.InfoButtonRect;
             rectangle.Offset(origin.X, origin.Y);
             if(rectangle.IntersectsWith(new Rectangle(e.X, e.Y, 1, 1)))
             {
@@ -73,7 +73,7 @@ namespace TheMaze
             e.Graphics.DrawImage(bufferImage, 0, 0);
         }
 
-        public void InsertScore(Ӓ e)
+        public void InsertScore(MazeLevel e)
         {
             short position;
             short start;
@@ -132,9 +132,9 @@ namespace TheMaze
                 System.Resources.ResourceManager resourceManager;
                 ScoreFile scoreFile = new ScoreFile();
 
-                scoreFile.ka = "BestTime_TheMaze_2_электрондық_бір";
+                scoreFile.Key = "BestTime_TheMaze_2_электрондық_бір";
 
-                if(scoreFile.cb(directory + fileName, directory + @"BestTime_TheMaze_1.xml"))
+                if(scoreFile.Decrypt(directory + fileName, directory + @"BestTime_TheMaze_1.xml"))
                 {
                     xmlDocument.Load(directory + @"BestTime_TheMaze_1.xml");
                     try
@@ -207,7 +207,7 @@ namespace TheMaze
             xmlWriter.WriteStartDocument();
 
             xmlWriter.WriteStartElement("UI");
-            xmlWriter.WriteStartElement("Class");
+            xmlWriter.WriteStartElement("CustomAttributeArgument");
             for(num = 0; num < 10; num = (short)(num + 1))
             {
                 xmlWriter.WriteStartElement("Class1");
@@ -226,10 +226,10 @@ namespace TheMaze
 
             xmlWriter.Close();
             ScoreFile scoreFile = new ScoreFile();
-            scoreFile.ka = "BestTime_TheMaze_2_Jallalia";
+            scoreFile.Key = "BestTime_TheMaze_2_электрондық_бір";
             try
             {
-                scoreFile.bz(text + @"BestTime_TheMaze_1.xml", text + @"BestTime_TheMaze_2.tmp");
+                scoreFile.Encrypt(text + @"BestTime_TheMaze_1.xml", text + @"BestTime_TheMaze");
                 File.Delete(text + @"BestTime_TheMaze_1.xml");
             }
             catch(IOException)
@@ -243,7 +243,7 @@ namespace TheMaze
             }
 
             FileInfo fileInfo2;
-            fileInfo2 = new FileInfo(text + @"BestTime_TheMaze_2.tmp");
+            fileInfo2 = new FileInfo(text + @"BestTime_TheMaze");
             fileInfo2.Attributes |= FileAttributes.Hidden;
         }
 
@@ -255,7 +255,7 @@ namespace TheMaze
             try
             {
                 resourceManager = new ResourceManager("TheMaze.Form.Resource", Assembly.GetExecutingAssembly());
-                mazeImage = new Bitmap((Image)resourceManager.GetObject("TheMaze.Form.Resource.maze_" + layout.ӯ.Width.ToString() + "x" + layout.ӯ.Height.ToString()));
+                mazeImage = new Bitmap((Image)resourceManager.GetObject("TheMaze.Form.Resource.maze_" + layout.WindowSize.Width.ToString() + "x" + layout.WindowSize.Height.ToString()));
                 bufferImage = new Bitmap(Width, Height);
                 bufferGraphics = Graphics.FromImage(bufferImage);
                 bufferGraphics.Clear(System.Drawing.Color.FromArgb(252, 220, 99));
@@ -278,21 +278,21 @@ namespace TheMaze
 
         public void UpdateLayout()
         {
-            layout.ԥ();
-            layout.ԭ();
-            origin = layout.Ӱ;
-            columns = layout.ԅ;
+            layout.Refresh();
+            layout.LoadInfoRects();
+            origin = layout.WindowLocation;
+            columns = layout.InfoRects;
             columns[0].Offset(origin.X, origin.Y);
             columns[1].Offset(origin.X, origin.Y);
         }
 
         public void ResizeView()
         {
-            layout.ԥ();
-            Size = new Size((int)layout.Ԏ, (int)layout.ԏ);
-            layout.ԭ();
-            origin = layout.Ӱ;
-            columns = layout.ԅ;
+            layout.Refresh();
+            Size = new Size((int)layout.ScreenWidth, (int)layout.ScreenHeight);
+            layout.LoadInfoRects();
+            origin = layout.WindowLocation;
+            columns = layout.InfoRects;
             columns[0].Offset(origin.X, origin.Y);
             columns[1].Offset(origin.X, origin.Y);
             try
@@ -306,7 +306,7 @@ namespace TheMaze
                     bufferImage.Dispose();
                 }
                 GC.Collect();
-                bufferImage = new Bitmap((int)layout.Ԏ, (int)layout.ԏ);
+                bufferImage = new Bitmap((int)layout.ScreenWidth, (int)layout.ScreenHeight);
                 bufferGraphics = Graphics.FromImage(bufferImage);
                 bufferGraphics.Clear(System.Drawing.Color.FromArgb(252, 220, 99));
                 if(Visible)
@@ -332,14 +332,14 @@ namespace TheMaze
             num = columns[0].Top;
             for(num2 = 0; num2 < 10; num2 = (byte)(num2 + 1))
             {
-                sizeF = bufferGraphics.MeasureString(scores[(int)num2].Name, layout.Ӽ);
+                sizeF = bufferGraphics.MeasureString(scores[(int)num2].Name, layout.LayoutFont);
                 rectangle = new Rectangle(columns[0].Left, num, (int)sizeF.Width, (int)sizeF.Height);
-                bufferGraphics.DrawString(scores[(int)num2].Name, layout.Ӽ, new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen), rectangle);
+                bufferGraphics.DrawString(scores[(int)num2].Name, layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen), rectangle);
 
-                sizeF = bufferGraphics.MeasureString(scores[(int)num2].Score.ToString(), layout.Ӽ);
+                sizeF = bufferGraphics.MeasureString(scores[(int)num2].Score.ToString(), layout.LayoutFont);
                 rectangle = new Rectangle(columns[1].Left - (int)sizeF.Width, num, (int)sizeF.Width, (int)sizeF.Height);
-                bufferGraphics.DrawString(scores[(int)num2].Score.ToString(), layout.Ӽ, new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen), rectangle);
-                num += rectangle.Height + layout.Ӥ;
+                bufferGraphics.DrawString(scores[(int)num2].Score.ToString(), layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen), rectangle);
+                num += rectangle.Height + layout.Margin;
             }
             Invalidate();
         }

@@ -21,10 +21,10 @@ namespace TheMaze
         private Graphics bufferGraphics;
         private Bitmap background;
         private IContainer components;
-        private LevelEditor editor;
+        private GameScreen editor;
         private short selectedIndex = -1;
         private Bitmap buffer;
-        private Settings settings;
+        private ScreenLayout settings;
         private EventHandler finished;
 
         public event EventHandler Finished
@@ -41,23 +41,23 @@ namespace TheMaze
             }
         }
 
-        public Level CurrentLevel
+        public MazeLevel CurrentLevel
         {
             get
             {
-                return (Level) this.levels[this.currentIndex];
+                return (MazeLevel) this.levels[this.currentIndex];
             }
         }
 
         public MazeView3()
         {
-            this.settings = new Settings();
-            this.settings.Load();
+            this.settings = new ScreenLayout();
+            this.settings.LoadLevelRects();
             this.buttons = new Rectangle[4];
-            this.buttons[0] = this.settings.PlayButton;
-            this.buttons[1] = this.settings.EditorButton;
-            this.buttons[2] = this.settings.DeleteButton;
-            this.buttons[3] = this.settings.CloseButton;
+            this.buttons[0] = this.settings.FigureMiddle;
+            this.buttons[1] = this.settings.SixthRect;
+            this.buttons[2] = this.settings.SeventhRect;
+            this.buttons[3] = this.settings.EighthRect;
         }
 
         protected override void Dispose(bool disposing)
@@ -88,7 +88,7 @@ namespace TheMaze
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            Rectangle scrollArea = this.settings.ScrollArea;
+            Rectangle scrollArea = this.settings.UpperSideRect;
             if ((scrollArea.Left <= e.X) && (e.X < (scrollArea.Left + scrollArea.Width)))
             {
                 if ((scrollArea.Top <= e.Y) && (e.Y < (scrollArea.Top + scrollArea.Height)))
@@ -122,18 +122,18 @@ namespace TheMaze
                 return;
             }
 
-            Rectangle textArea = this.settings.ListArea;
-            if (((textArea.Left + this.settings.Padding) <= e.X)
-                && (e.X < (textArea.Left + textArea.Width + this.settings.Padding))
-                && ((textArea.Top + this.settings.Padding) <= e.Y)
-                && (e.Y < (textArea.Top + textArea.Height + this.settings.Padding)))
+            Rectangle textArea = this.settings.BodyRect;
+            if (((textArea.Left + this.settings.StretchX) <= e.X)
+                && (e.X < (textArea.Left + textArea.Width + this.settings.StretchX))
+                && ((textArea.Top + this.settings.StretchX) <= e.Y)
+                && (e.Y < (textArea.Top + textArea.Height + this.settings.StretchX)))
             {
-                short top = (short) (textArea.Top + this.settings.Padding);
+                short top = (short) (textArea.Top + this.settings.StretchX);
                 foreach (short index in this.visibleLevels)
                 {
-                    Level level = (Level) this.levels[index];
-                    SizeF size = this.bufferGraphics.MeasureString(level.Title, this.settings.ListFont);
-                    Rectangle rect = new Rectangle(textArea.Left + this.settings.Padding, top, textArea.Width - this.settings.Padding, (int) size.Height);
+                    MazeLevel level = (MazeLevel) this.levels[index];
+                    SizeF size = this.bufferGraphics.MeasureString(level.Title, this.settings.LayoutFont);
+                    Rectangle rect = new Rectangle(textArea.Left + this.settings.StretchX, top, textArea.Width - this.settings.StretchX, (int) size.Height);
                     if (rect.IntersectsWith(new Rectangle(e.X, e.Y, 1, 1)))
                     {
                         this.selectionRect = rect;
@@ -148,7 +148,7 @@ namespace TheMaze
                         this.Redraw();
                         return;
                     }
-                    top = (short) (top + rect.Height + this.settings.LineSpacing);
+                    top = (short) (top + rect.Height + this.settings.StretchY);
                 }
                 return;
             }
@@ -219,7 +219,7 @@ namespace TheMaze
             }
         }
 
-        public void ReplaceCurrent(Level e)
+        public void ReplaceCurrent(MazeLevel e)
         {
             this.levels.RemoveAt(this.currentIndex);
             this.levels.Insert(this.currentIndex, e);
@@ -227,21 +227,21 @@ namespace TheMaze
 
         public void SetCellValue(short e)
         {
-            Level level = this.CurrentLevel;
+            MazeLevel level = this.CurrentLevel;
             level.Scores[level.PlayerRow - 1, level.PlayerColumn - 1] = e;
             this.ReplaceCurrent(level);
         }
 
         public void SetStep(byte e)
         {
-            Level level = this.CurrentLevel;
+            MazeLevel level = this.CurrentLevel;
             level.Step = e;
             this.ReplaceCurrent(level);
         }
 
         public bool Advance()
         {
-            Level level = this.CurrentLevel;
+            MazeLevel level = this.CurrentLevel;
             if ((level.PlayerRow == 5) && (level.PlayerColumn == 10))
             {
                 if (level.Cells[level.PlayerRow - 1, level.PlayerColumn - 1] == 1)
@@ -312,7 +312,7 @@ namespace TheMaze
             }
             foreach (XmlNode node in element.ChildNodes)
             {
-                Level level = new Level();
+                MazeLevel level = new MazeLevel();
                 level.Title = node.Attributes["Name"].Value;
                 if (Convert.ToBoolean(node.Attributes["L2dH_id"].Value))
                 {
@@ -365,7 +365,7 @@ namespace TheMaze
             byte row = 255;
             byte column = 255;
             bool found = false;
-            Level level = this.CurrentLevel;
+            MazeLevel level = this.CurrentLevel;
             for (byte index = 0; index < level.PieceOffset; index = (byte) (index + 1))
             {
                 for (byte position = 0; position < 10; position = (byte) (position + 1))
@@ -441,7 +441,7 @@ namespace TheMaze
             writer.WriteStartElement("Levels");
             for (short index = 0; index < this.levels.Count; index++)
             {
-                Level level = (Level) this.levels[index];
+                MazeLevel level = (MazeLevel) this.levels[index];
                 writer.WriteStartElement("Level");
                 writer.WriteAttributeString("Name", level.Title);
                 writer.WriteAttributeString("tutorial", index.ToString());
@@ -527,15 +527,15 @@ namespace TheMaze
         private void OpenEditor()
         {
             Cursor.Current = Cursors.WaitCursor;
-            this.editor = new LevelEditor();
+            this.editor = new GameScreen();
             this.editor.Location = new Point(0, 0);
             this.editor.Size = this.Size;
             if (this.editor.LoadResources())
             {
-                this.editor.InitializeEditor();
+                this.editor.ReDraw();
                 this.editor.BringToFront();
                 this.editor.Visible = true;
-                this.editor.EditingFinished += new EventHandler(this.OnEditorFinished);
+                this.editor.EndGame += new EventHandler(this.OnEditorFinished);
                 this.Controls.Add(this.editor);
                 Cursor.Current = Cursors.Default;
             }
@@ -548,7 +548,7 @@ namespace TheMaze
             {
                 return;
             }
-            this.levels.Add(this.editor.EditedLevel);
+            this.levels.Add(this.editor.GameStatus);
             this.Controls.Remove(this.editor);
             this.editor.Dispose();
             if (this.visibleLevels.Count != 4)
@@ -560,7 +560,7 @@ namespace TheMaze
 
         public bool IsAtRowStart()
         {
-            Level level = (Level) this.levels[this.currentIndex];
+            MazeLevel level = (MazeLevel) this.levels[this.currentIndex];
             if ((level.PlayerRow == level.PieceOffset) && (level.PlayerColumn == 1))
             {
                 return (level.Cells[level.PlayerRow - 1, 0] == 1);
@@ -571,7 +571,7 @@ namespace TheMaze
         public byte CountEmptyCells()
         {
             byte count = 0;
-            Level level = this.CurrentLevel;
+            MazeLevel level = this.CurrentLevel;
             for (byte row = 0; row < level.PieceOffset; row = (byte) (row + 1))
             {
                 for (byte column = 0; column < 10; column = (byte) (column + 1))
@@ -587,30 +587,30 @@ namespace TheMaze
 
         public void Redraw()
         {
-            Level item;
+            MazeLevel item;
             SizeF ef;
             Rectangle rectangle2;
             this.bufferGraphics.DrawImage(this.background, 0, 0);
-            Rectangle textArea = this.settings.ListArea;
-            short left = (short) (textArea.Left + this.settings.Padding);
-            short top = (short) (textArea.Top + this.settings.Padding);
-            short width = (short) this.settings.ListArea.Width;
+            Rectangle textArea = this.settings.BodyRect;
+            short left = (short) (textArea.Left + this.settings.StretchX);
+            short top = (short) (textArea.Top + this.settings.StretchX);
+            short width = (short) this.settings.BodyRect.Width;
             if (this.selectedIndex != -1)
             {
                 this.bufferGraphics.FillRectangle(new SolidBrush(Color.YellowGreen), this.selectionRect);
             }
             foreach (short index in this.visibleLevels)
             {
-                item = (Level) this.levels[index];
-                ef = this.bufferGraphics.MeasureString(item.Title, this.settings.ListFont);
+                item = (MazeLevel) this.levels[index];
+                ef = this.bufferGraphics.MeasureString(item.Title, this.settings.LayoutFont);
                 rectangle2 = new Rectangle(left + ((int) ((width - ef.Width) * 0.5f)), top, (int) ef.Width, (int) ef.Height);
-                this.bufferGraphics.DrawString(item.Title, this.settings.ListFont, new SolidBrush(Color.Black), rectangle2);
-                top = (short) (top + rectangle2.Height + this.settings.LineSpacing);
+                this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, new SolidBrush(Color.Black), rectangle2);
+                top = (short) (top + rectangle2.Height + this.settings.StretchY);
             }
-            item = (Level) this.levels[this.currentIndex];
-            ef = this.bufferGraphics.MeasureString(item.Title, this.settings.ListFont);
-            rectangle2 = new Rectangle(left + ((int) ((width - ef.Width) * 0.5f)), this.settings.TitleArea.Top, (int) ef.Width, (int) ef.Height);
-            this.bufferGraphics.DrawString(item.Title, this.settings.ListFont, new SolidBrush(Color.Black), rectangle2);
+            item = (MazeLevel) this.levels[this.currentIndex];
+            ef = this.bufferGraphics.MeasureString(item.Title, this.settings.LayoutFont);
+            rectangle2 = new Rectangle(left + ((int) ((width - ef.Width) * 0.5f)), this.settings.HeaderRect.Top, (int) ef.Width, (int) ef.Height);
+            this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, new SolidBrush(Color.Black), rectangle2);
             this.Invalidate();
         }
     }

@@ -30,7 +30,7 @@ namespace TheMaze
 		/// <summary>
 		/// Information on the current puzzle.
 		/// </summary>
-		private MapInfo	m_Puzzle;
+		private ScreenLayout	m_Puzzle;
 
 		/// <summary>
 		/// Locations of the selectable areas.
@@ -57,7 +57,7 @@ namespace TheMaze
 		/// </summary>
 		public SelectionView()
 		{
-			m_Puzzle			= new MapInfo();
+			m_Puzzle			= new ScreenLayout();
 		}
 		
 		/// <summary>
@@ -144,7 +144,7 @@ namespace TheMaze
 			try
 			{
 				resources = new ResourceManager("The_Maze_Resources", Assembly.GetExecutingAssembly());
-				m_BackgroundBitmap	= new Bitmap((System.Drawing.Image) resources.GetObject("maze_bonusgameImage" + m_Puzzle.PuzzleImageSize.Width + "by" + m_Puzzle.PuzzleImageSize.Height));
+				m_BackgroundBitmap	= new Bitmap((System.Drawing.Image) resources.GetObject("maze_bonusgameImage" + m_Puzzle.WindowSize.Width + "by" + m_Puzzle.WindowSize.Height));
 				m_DrawingCanvas		= new Bitmap(this.Width, this.Height);
 				m_DrawingArea			= Graphics.FromImage(m_DrawingCanvas);
 				m_DrawingArea.Clear(Color.FromArgb(252, 220, 99));
@@ -164,10 +164,10 @@ namespace TheMaze
 		/// </summary>
 		public void Initialize()
 		{
-			m_Puzzle.SelectPuzzle();
+			m_Puzzle.Refresh();
 			m_Puzzle.LoadScoreRects();
-			m_CursorLocation		= m_Puzzle.CursorLocation;
-			m_PieceGridLocations	= m_Puzzle.PuzzleLocationGrid;
+			m_CursorLocation		= m_Puzzle.WindowLocation;
+			m_PieceGridLocations	= m_Puzzle.ScoreRects;
 			for(byte piece = 0;piece < m_PieceGridLocations.Length;piece++)
 			{
 				m_PieceGridLocations[piece].Offset(m_CursorLocation.X, m_CursorLocation.Y);
@@ -180,7 +180,7 @@ namespace TheMaze
 		public void Resize()
 		{
 			Initialize();
-			this.Size	= new System.Drawing.Size((int) m_Puzzle.PuzzleImageBgWidth, (int) m_Puzzle.PuzzleImageBgHeight);
+			this.Size	= new System.Drawing.Size((int) m_Puzzle.ScreenWidth, (int) m_Puzzle.ScreenHeight);
 			try
 			{
 				if (m_DrawingArea != null)
@@ -192,7 +192,7 @@ namespace TheMaze
 					m_DrawingCanvas.Dispose();
 				}
 				System.GC.Collect();
-				m_DrawingCanvas		= new Bitmap((int) m_Puzzle.PuzzleImageBgWidth, (int) m_Puzzle.PuzzleImageBgHeight);
+				m_DrawingCanvas		= new Bitmap((int) m_Puzzle.ScreenWidth, (int) m_Puzzle.ScreenHeight);
 				m_DrawingArea		= Graphics.FromImage(m_DrawingCanvas);
 				m_DrawingArea.Clear(Color.FromArgb(252, 220, 99));
 				if (this.Visible)

@@ -94,7 +94,7 @@ namespace TheMaze
 	private void OnFormResize(Object e, EventArgs p)
 	{
     if(screen == null) { return; }
-    screen.Recalculate();
+    screen.Refresh();
     int top = (int)((screen.ScreenHeight - titleLabel.Height) * 0.5);
     int left = (int)((screen.ScreenWidth - titleLabel.Width - dotsLabel.Width) * 0.5);
     titleLabel.Location = new Point(left,top);

@@ -6,7 +6,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap01 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1423607753), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1423607753), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -16,7 +16,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap02 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1434798806), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1434798806), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -26,7 +26,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap03 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1402062635), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1402062635), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -36,7 +36,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap04 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 748555888), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 748555888), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -46,7 +46,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap05 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 456773375), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 456773375), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -56,7 +56,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap06 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1860289215), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1860289215), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -66,7 +66,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap07 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 805667565), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 805667565), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -76,7 +76,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap08 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 124745663), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 124745663), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -86,7 +86,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap09 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1267403757), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1267403757), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -96,7 +96,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap10 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1612355627), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1612355627), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -106,7 +106,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap11 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 927244290), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 927244290), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -116,7 +116,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap12 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 575901381), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 575901381), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -126,7 +126,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap13 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 760200582), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 760200582), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -136,7 +136,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap14 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 966363354), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 966363354), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -146,7 +146,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap15 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1230070538), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1230070538), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -156,7 +156,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap16 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 562315429), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 562315429), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -166,7 +166,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap17 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1172041506), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1172041506), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -176,7 +176,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap18 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1543989755), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1543989755), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -186,7 +186,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap19 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 980813808), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 980813808), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -196,7 +196,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap20 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1359375374), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1359375374), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -206,7 +206,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap21 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 411960341), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 411960341), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -216,7 +216,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap22 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1961431732), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1961431732), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -226,7 +226,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap23 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 502419652), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 502419652), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -236,7 +236,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap24 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1839630124), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1839630124), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -246,7 +246,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap25 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 865762665), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 865762665), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -256,7 +256,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap26 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 483248251), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 483248251), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -266,7 +266,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap27 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 47345600), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 47345600), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -276,7 +276,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap28 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 498766223), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 498766223), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -286,7 +286,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap29 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 896901175), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 896901175), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -296,7 +296,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap30 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1705195107), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1705195107), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -306,7 +306,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap31 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 702787458), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 702787458), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -316,7 +316,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap32 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1621503690), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1621503690), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -326,7 +326,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap33 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 395498920), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 395498920), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -336,7 +336,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap34 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2107524681), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2107524681), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -346,7 +346,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap35 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1526223457), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1526223457), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -356,7 +356,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap36 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 50870231), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 50870231), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -366,7 +366,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap37 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1319496612), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1319496612), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -376,7 +376,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap38 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1688506819), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1688506819), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -386,7 +386,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap39 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 685137243), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 685137243), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -396,7 +396,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap40 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2022491567), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2022491567), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -406,7 +406,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap41 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 571919969), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 571919969), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -416,7 +416,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap42 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2092107505), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2092107505), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -426,7 +426,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap43 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 736325304), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 736325304), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -436,7 +436,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap44 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 618721967), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 618721967), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -446,7 +446,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap45 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 435602482), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 435602482), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -456,7 +456,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap46 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 763932980), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 763932980), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -466,7 +466,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap47 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1003133385), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1003133385), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -476,7 +476,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap48 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 79560098), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 79560098), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -486,7 +486,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap49 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1411045022), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1411045022), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -496,7 +496,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap50 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1884530236), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1884530236), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -506,7 +506,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap51 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 101593386), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 101593386), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -516,7 +516,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap52 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 845646011), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 845646011), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -526,7 +526,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap53 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1820140062), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1820140062), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -536,7 +536,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap54 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1802498581), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1802498581), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -546,7 +546,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap55 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 923119895), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 923119895), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -556,7 +556,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap56 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1609659668), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1609659668), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -566,7 +566,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap57 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 932379154), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 932379154), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -576,7 +576,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap58 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1709916158), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1709916158), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -586,7 +586,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap59 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2030276870), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2030276870), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -596,7 +596,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap60 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2121008771), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2121008771), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -606,7 +606,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap61 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1812943615), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1812943615), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -616,7 +616,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap62 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 306901342), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 306901342), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -626,7 +626,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap63 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1375328135), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1375328135), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -636,7 +636,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap64 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1709692297), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1709692297), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -646,7 +646,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap65 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 909568169), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 909568169), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -656,7 +656,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap66 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1453224247), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1453224247), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -666,7 +666,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap67 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 180402461), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 180402461), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -676,7 +676,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap68 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 800159548), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 800159548), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -686,7 +686,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap69 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1587623544), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1587623544), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -696,7 +696,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap70 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1179200307), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1179200307), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -706,7 +706,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap71 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1390302464), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1390302464), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -716,7 +716,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap72 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1631018334), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1631018334), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -726,7 +726,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap73 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 858852512), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 858852512), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -736,7 +736,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap74 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1105805888), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1105805888), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -746,7 +746,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap75 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 787455405), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 787455405), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -756,7 +756,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap76 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 467336483), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 467336483), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -766,7 +766,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap77 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1225106428), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1225106428), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -776,7 +776,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap78 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2031181332), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2031181332), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -786,7 +786,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap79 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1404027642), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1404027642), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -796,7 +796,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap80 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 101829685), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 101829685), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -806,7 +806,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap81 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1627598513), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1627598513), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -816,7 +816,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap82 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2115269149), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2115269149), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -826,7 +826,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap83 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1235204848), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1235204848), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -836,7 +836,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap84 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1159854586), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1159854586), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -846,7 +846,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap85 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1603601721), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1603601721), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -856,7 +856,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap86 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2004625094), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2004625094), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -866,7 +866,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap87 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1948847275), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1948847275), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -876,7 +876,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap88 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 740483986), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 740483986), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -886,7 +886,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap89 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1184404786), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1184404786), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -896,7 +896,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap90 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 2064047436), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2064047436), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -906,7 +906,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap91 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1265974724), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1265974724), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -916,7 +916,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap92 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1757064101), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1757064101), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -926,7 +926,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap93 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 1805713596), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1805713596), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -936,7 +936,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap94 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 711612119), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 711612119), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -946,7 +946,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ResourceBitmap95 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder._࣒("", 209547952), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 209547952), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -11,7 +11,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap arrow {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 2064225636), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2064225636), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -21,7 +21,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap A {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 2115380164), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 2115380164), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -31,7 +31,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap B {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 966758512), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 966758512), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -41,7 +41,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap C {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 346794760), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 346794760), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -51,7 +51,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap D {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 481917092), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 481917092), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -61,7 +61,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap E {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 241480502), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 241480502), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -71,7 +71,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap BitmapResource7 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 1119398160), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1119398160), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -81,7 +81,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap BitmapResource8 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 396266458), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 396266458), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -91,7 +91,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap BitmapResource9 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 935708454), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 935708454), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -101,7 +101,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap BitmapResource102 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 1485056987), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 1485056987), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -111,7 +111,7 @@ namespace TheMaze.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap BitmapResource112 {
             get {
-                object obj = ڂ.GetObject(global::TextDecoding.StringDecoder.Decode("", 744073570), resourceCulture);
+                object obj = ResourceManager.GetObject(global::TextDecoding.StringDecoder.Decode("", 744073570), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

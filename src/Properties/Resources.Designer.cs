@@ -3,7 +3,7 @@ namespace TheMaze.Properties {
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Resources {
+    internal partial class Resources {
         
         private static global::System.Resources.ResourceManager resourceManager;
         
