@@ -190,7 +190,7 @@ namespace TheMaze
                         }
                         else
                         {
-                            this.currentIndex = (this.currentIndex == 0) ? ((short) 0) : ((short) (this.currentIndex - 1));
+                            this.currentIndex = (this.selectedIndex > this.currentIndex) ? this.currentIndex : ((short) (this.currentIndex - 1));
                         }
                         this.visibleLevels.Clear();
                         this.levels.RemoveAt(this.selectedIndex);

@@ -44,6 +44,46 @@ namespace TheMaze.Tests
 			Tap(Get<Panel>(form, "menuPanel"), Get<Rectangle[]>(form, "menuRects")[entry]);
 		}
 
+		internal static void Key(Control control, Keys key)
+		{
+			MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+			onKeyDown.Invoke(control, new object[] { new KeyEventArgs(key) });
+			Application.DoEvents();
+		}
+
+		/// <summary>Walks the stage from the player to the exit with the arrow keys, by the shortest way</summary>
+		internal static void WalkToExit(NumberPanel panel)
+		{
+			int columns = panel.Columns, rows = panel.Rows;
+			int[] from = new int[columns * rows];
+			for (int i = 0; i < from.Length; i++)
+				from[i] = -1;
+			int start = panel.Player.Y * columns + panel.Player.X;
+			System.Collections.Generic.Queue<int> queue = new System.Collections.Generic.Queue<int>();
+			from[start] = start;
+			queue.Enqueue(start);
+			while (queue.Count > 0)
+			{
+				int cell = queue.Dequeue();
+				foreach (Point d in Moves)
+					if (!panel.IsWall(cell % columns, cell / columns, d.X, d.Y) && from[cell + d.X + d.Y * columns] == -1)
+					{
+						from[cell + d.X + d.Y * columns] = cell;
+						queue.Enqueue(cell + d.X + d.Y * columns);
+					}
+			}
+			System.Collections.Generic.List<Keys> keys = new System.Collections.Generic.List<Keys>();
+			for (int cell = from.Length - 1; cell != start; cell = from[cell])
+			{
+				int step = cell - from[cell];
+				keys.Insert(0, step == 1 ? Keys.Right : step == -1 ? Keys.Left : step > 0 ? Keys.Down : Keys.Up);
+			}
+			foreach (Keys key in keys)
+				Key(panel, key);
+		}
+
+		internal static readonly Point[] Moves = { new Point(1, 0), new Point(-1, 0), new Point(0, 1), new Point(0, -1) };
+
 		/// <summary>A rect of a layout, moved by the origin its screen draws at</summary>
 		internal static Rectangle At(Rectangle rect, Point origin)
 		{
