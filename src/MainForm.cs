@@ -806,7 +806,7 @@ namespace TheMaze
 				this.menuImage = new Bitmap((Image)resources.GetObject("the95/the95" + layout.WindowSize.Width + "/" + layout.WindowSize.Height));
 				this.deniedImage = new Bitmap((Image)resources.GetObject("denied95/denied95" + layout.WindowSize.Width + "/" + layout.WindowSize.Height));
 				this.grayedImage = new Bitmap((Image)resources.GetObject("grayedOut95/grayedOut95" + layout.WindowSize.Width + "/" + layout.WindowSize.Height));
-				canvas = new Bitmap(Width, Height);
+				canvas = new Bitmap(layout.ScreenWidth, layout.ScreenHeight);
 				canvasGraphics = Graphics.FromImage(canvas);
 				canvasGraphics.Clear(Color.FromArgb(252, 220, 99));
 			}
