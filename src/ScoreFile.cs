@@ -23,10 +23,11 @@ namespace TheMaze
 
 			using (Aes aes = Aes.Create())
 			{
-				aes.Key = DeriveKeys(salt, 0);
+				byte[][] keys = DeriveKeys(salt);
+				aes.Key = keys[0];
 				aes.GenerateIV();
 				byte[] cipher = aes.CreateEncryptor().TransformFinalBlock(plain, 0, plain.Length);
-				byte[] sum = new HMACSHA256(DeriveKeys(salt, 1)).ComputeHash(cipher);
+				byte[] sum = new HMACSHA256(keys[1]).ComputeHash(cipher);
 
 				using (FileStream stream = new FileStream(target, FileMode.Create, FileAccess.Write))
 				{
@@ -56,14 +57,15 @@ namespace TheMaze
 				Buffer.BlockCopy(data, 16, vector, 0, 16);
 				Buffer.BlockCopy(data, 32, sum, 0, 32);
 
-				byte[] check = new HMACSHA256(DeriveKeys(salt, 1)).ComputeHash(data, 64, data.Length - 64);
+				byte[][] keys = DeriveKeys(salt);
+				byte[] check = new HMACSHA256(keys[1]).ComputeHash(data, 64, data.Length - 64);
 				for (int i = 0; i < 32; i++)
 					if (check[i] != sum[i])
 						return false;
 
 				using (Aes aes = Aes.Create())
 				{
-					aes.Key = DeriveKeys(salt, 0);
+					aes.Key = keys[0];
 					aes.IV = vector;
 					File.WriteAllBytes(target, aes.CreateDecryptor().TransformFinalBlock(data, 64, data.Length - 64));
 				}
@@ -80,14 +82,15 @@ namespace TheMaze
 		}
 
 		/// <summary>
-		/// The cipher key (part 0) or the check sum key (part 1) for this salt
+		/// The cipher key and the check sum key for this salt
 		/// </summary>
-		private byte[] DeriveKeys(byte[] salt, int part)
+		private byte[][] DeriveKeys(byte[] salt)
 		{
-			byte[] keys = new Rfc2898DeriveBytes(Encoding.UTF8.GetBytes(Key), salt, 1000).GetBytes(64);
-			byte[] result = new byte[32];
-			Buffer.BlockCopy(keys, 32 * part, result, 0, 32);
-			return result;
+			byte[] bytes = new Rfc2898DeriveBytes(Encoding.UTF8.GetBytes(Key), salt, 1000).GetBytes(64);
+			byte[][] keys = new byte[][] { new byte[32], new byte[32] };
+			Buffer.BlockCopy(bytes, 0, keys[0], 0, 32);
+			Buffer.BlockCopy(bytes, 32, keys[1], 0, 32);
+			return keys;
 		}
 	}
 }
