@@ -15,11 +15,6 @@ namespace TheMaze.Tests
 			TestUi.ClearData();
 		}
 
-		private static bool MenuShown(MainForm form)
-		{
-			return TestUi.Get<Panel>(form, "menuPanel").Visible;
-		}
-
 		[Fact]
 		public void LoadGameMovesToAStageAndBack()
 		{
@@ -43,7 +38,7 @@ namespace TheMaze.Tests
 			layout.LoadMessageRects();
 			TestUi.Tap(loader, TestUi.At(layout.OkButtonRect, loader.Maze_Location));
 			Assert.False(loader.Visible);
-			Assert.True(MenuShown(form));
+			Assert.True(TestUi.MenuShown(form));
 			form.Close();
 		}
 
@@ -83,7 +78,7 @@ namespace TheMaze.Tests
 
 			TestUi.Tap(game, layout.EighthRect);
 			Assert.False(game.Visible);
-			Assert.True(MenuShown(form));
+			Assert.True(TestUi.MenuShown(form));
 			form.Close();
 		}
 
@@ -100,7 +95,7 @@ namespace TheMaze.Tests
 			layout.LoadInfoRects();
 			TestUi.Tap(scores, TestUi.At(layout.InfoButtonRect, layout.WindowLocation));
 			Assert.False(scores.Visible);
-			Assert.True(MenuShown(form));
+			Assert.True(TestUi.MenuShown(form));
 			form.Close();
 		}
 
@@ -116,7 +111,7 @@ namespace TheMaze.Tests
 			layout.LoadConfirmRects();
 			TestUi.Tap(picture, TestUi.At(layout.InfoButtonRect, layout.WindowLocation));
 			Assert.Null(TestUi.Get<LevelView>(form, "colorScalePanel"));
-			Assert.True(MenuShown(form));
+			Assert.True(TestUi.MenuShown(form));
 			form.Close();
 		}
 

@@ -31,7 +31,7 @@ namespace TheMaze.Tests
 
 			TestUi.Tap(board, TestUi.Get<Rectangle[]>(board, "buttons")[1]);
 			Assert.False(board.Visible);
-			Assert.True(TestUi.Get<Panel>(form, "menuPanel").Visible);
+			Assert.True(TestUi.MenuShown(form));
 			form.Close();
 		}
 

@@ -21,7 +21,7 @@ namespace TheMaze.Tests
 			NumberEventArgs won = null;
 			TestUi.Get<NumberPanel>(form, "numberPanel").NumberChosen += delegate(object sender, System.EventArgs e) { won = (NumberEventArgs)sender; };
 			TestUi.WalkToExit(TestUi.Get<NumberPanel>(form, "numberPanel"));
-			TestUi.Tap(TestUi.Get<MazeSection>(form, "resultPanel"), TestUi.Get<System.Drawing.Rectangle[]>(TestUi.Get<MazeSection>(form, "resultPanel"), "cells")[1]);
+			TestUi.TapResult(form, 1);
 			TestUi.Menu(form, 8);
 			Assert.True(File.Exists(Path.Combine(TestUi.Folder, "levels.udat")));
 			Assert.False(File.Exists(Path.Combine(TestUi.Folder, "levels.xml")));

@@ -14,12 +14,6 @@ namespace TheMaze.Tests
 			TestUi.ClearData();
 		}
 
-		private static Rectangle ResultButton(MainForm form, int index)
-		{
-			MazeSection result = TestUi.Get<MazeSection>(form, "resultPanel");
-			return TestUi.Get<Rectangle[]>(result, "cells")[index];
-		}
-
 		[Fact]
 		public void AWonStageReachesTheResultPanelTheLevelAndTheScores()
 		{
@@ -45,7 +39,7 @@ namespace TheMaze.Tests
 			Assert.Equal(won.Value, best.Score);
 
 			// retry/next: the next stage
-			TestUi.Tap(TestUi.Get<MazeSection>(form, "resultPanel"), ResultButton(form, 0));
+			TestUi.TapResult(form, 0);
 			Assert.NotNull(TestUi.Get<NumberPanel>(form, "numberPanel"));
 			form.Close();
 		}
@@ -59,13 +53,13 @@ namespace TheMaze.Tests
 			TestUi.Tap(panel, TestUi.Get<Rectangle>(panel, "startRect"));
 			Assert.Equal(0, TestUi.Get<MazeSection>(form, "resultPanel").ViewMode);
 
-			TestUi.Tap(TestUi.Get<MazeSection>(form, "resultPanel"), ResultButton(form, 0));
+			TestUi.TapResult(form, 0);
 			panel = TestUi.Get<NumberPanel>(form, "numberPanel");
 			Assert.NotNull(panel);
 
 			TestUi.Tap(panel, TestUi.Get<Rectangle>(panel, "restartRect"));
 			Assert.Null(TestUi.Get<NumberPanel>(form, "numberPanel"));
-			Assert.True(TestUi.Get<Panel>(form, "menuPanel").Visible);
+			Assert.True(TestUi.MenuShown(form));
 			form.Close();
 		}
 
@@ -79,7 +73,7 @@ namespace TheMaze.Tests
 			level.IsEnabled = false;
 			TestUi.Menu(form, 2);
 			TestUi.WalkToExit(TestUi.Get<NumberPanel>(form, "numberPanel"));
-			TestUi.Tap(TestUi.Get<MazeSection>(form, "resultPanel"), ResultButton(form, 0));
+			TestUi.TapResult(form, 0);
 
 			MazeView picture = TestUi.Get<MazeView>(form, "keyboardView");
 			Assert.Equal(2, TestUi.Get<byte>(picture, "imageIndex"));
@@ -109,8 +103,8 @@ namespace TheMaze.Tests
 			MazeView picture = TestUi.Get<MazeView>(form, "keyboardView");
 			TestUi.Tap(picture, new Rectangle(120, 160, 1, 1));
 			Assert.Equal(2, TestUi.Get<MazeSection>(form, "resultPanel").ViewMode);
-			TestUi.Tap(TestUi.Get<MazeSection>(form, "resultPanel"), ResultButton(form, 1));
-			Assert.True(TestUi.Get<Panel>(form, "menuPanel").Visible);
+			TestUi.TapResult(form, 1);
+			Assert.True(TestUi.MenuShown(form));
 			form.Close();
 		}
 	}

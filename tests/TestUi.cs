@@ -44,6 +44,18 @@ namespace TheMaze.Tests
 			Tap(Get<Panel>(form, "menuPanel"), Get<Rectangle[]>(form, "menuRects")[entry]);
 		}
 
+		internal static bool MenuShown(MainForm form)
+		{
+			return Get<Panel>(form, "menuPanel").Visible;
+		}
+
+		/// <summary>Taps button 0 (retry, next, back to the stage) or 1 (the menu) of the result panel</summary>
+		internal static void TapResult(MainForm form, int button)
+		{
+			MazeSection result = Get<MazeSection>(form, "resultPanel");
+			Tap(result, Get<Rectangle[]>(result, "cells")[button]);
+		}
+
 		internal static void Key(Control control, Keys key)
 		{
 			MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
