@@ -11,6 +11,7 @@ namespace TheMaze
 		{
 			SplashForm extrasScreen	= new SplashForm();
 			extrasScreen.Show();
+			System.Windows.Forms.Application.DoEvents();
 
 			MainForm mainMenu						= new MainForm();
 			System.Windows.Forms.Application.Run(mainMenu);
