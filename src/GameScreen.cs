@@ -369,7 +369,8 @@ namespace TheMaze
 			{
 				letterSize		= m_DrawingArea.MeasureString(m_CandidateWord[block].ToString(), m_Map.LayoutFont);
 				letterRectangle	= new Rectangle(startX + (int) ((backgroundWidth - letterSize.Width) * 0.5f), startY + (int) ((backgroundHeight - letterSize.Height) * 0.5f), (int) letterSize.Width, (int) letterSize.Height);
-				m_DrawingArea.DrawString(m_CandidateWord[block].ToString(), m_Map.LayoutFont, new SolidBrush(Color.Black), letterRectangle);
+				using (Brush brush = new SolidBrush(Color.Black))
+					m_DrawingArea.DrawString(m_CandidateWord[block].ToString(), m_Map.LayoutFont, brush, letterRectangle);
 				startX		= (short) (startX + m_Map.LowerSideRect.Width);
 			}
 

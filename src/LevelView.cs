@@ -29,13 +29,13 @@ namespace TheMaze{
 		protected override void Dispose( bool disposing )
 		{
 			// dispose of the image we're using for the level
-			levelImage.Dispose();
+			if(levelImage != null) levelImage.Dispose();
 
 			if(disposing)
 			{
 				//clean up graphics and bitmap resources
-				bufferBitmap.Dispose();
-				bufferGraphics.Dispose();
+				if(bufferBitmap != null) bufferBitmap.Dispose();
+				if(bufferGraphics != null) bufferGraphics.Dispose();
 			}
 			base.Dispose( disposing );
 		}

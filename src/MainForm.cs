@@ -919,6 +919,8 @@ namespace TheMaze
 				( ( (this.game.CurrentLevel.PlayerRow == 1) && (this.game.CurrentLevel.PlayerColumn == 3) && (this.game.CurrentLevel.Step == 1) ) ||
 				  (this.game.CountEmptyCells() > 2) ) )
 			{
+				this.menuPanel.Visible = false;
+				this.DisposePictures();
 				this.ShowColorControl();
 				Cursor.Current = Cursors.Default;
 				return;
@@ -1095,7 +1097,7 @@ namespace TheMaze
 
 			rect = new Rectangle(this.menuRects[0].Left - ((int)(size.Width * .5)),
 				this.menuRects[0].Top , (int)size.Width , (int)size.Height);
-			canvasGraphics.DrawString(text , font , new SolidBrush(Color.DarkGreen) , rect);
+			using( Brush brush = new SolidBrush(Color.DarkGreen) ) canvasGraphics.DrawString(text , font , brush , rect);
 
 			font = new Font(this.layout.LayoutFont.Name , (this.layout.LayoutFont.Size - 2), FontStyle.Regular);
 			
@@ -1104,8 +1106,8 @@ namespace TheMaze
 			rect = new Rectangle(this.menuRects[0].Left - ((int)(size.Width * .5)) ,
 				((int)rect.Top + rect.Height) , (int)size.Width , (int)size.Height);
 
-			canvasGraphics.DrawString( game.CurrentLevel.ComputeScore().ToString() ,font ,
-				new SolidBrush( Color.DarkGreen ) , rect );
+			using( Brush brush = new SolidBrush( Color.DarkGreen ) ) canvasGraphics.DrawString( game.CurrentLevel.ComputeScore().ToString() ,font ,
+				brush , rect );
 
 			Version version = Assembly.GetExecutingAssembly().GetName().Version;
 			string[] parts = new string[5];
@@ -1120,9 +1122,10 @@ namespace TheMaze
 
 			rect = new Rectangle( origin.X + layout.WindowSize.Width - (int)size.Width,
 				origin.Y + layout.WindowSize.Height - (int)size.Height , (int)size.Width , (int)size.Height );
-			canvasGraphics.DrawString( text ,font ,
-				new SolidBrush( Color.FromArgb( 0x3F , 0x3F , 0x3F ) )
+			using( Brush brush = new SolidBrush( Color.FromArgb( 0x3F , 0x3F , 0x3F ) ) ) canvasGraphics.DrawString( text ,font ,
+				brush
 				, rect );
+			font.Dispose();
 
 			if( this.game.CurrentLevel.IsComplete )
 			{

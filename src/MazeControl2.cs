@@ -78,6 +78,8 @@ namespace TheMaze
 						fp_curR=i;
 						if(Level.PlayerRow==i+1) {
 							fp_curC=(byte)(Level.PlayerColumn-1);
+						} else {
+							fp_curC=255;
 						}
 						Kind_of_Redraw(); //My kind of redraw :)
 						return;
@@ -192,18 +194,18 @@ namespace TheMaze
 				return;
 			}
 
-			Maze_gfx.FillRectangle(new SolidBrush(Color.FromArgb(102,102,102)),rMoveBar);
-			Maze_gfx.DrawRectangle(new Pen(Color.FromArgb(200,200,200),2),rMoveBar.Left+2, rMoveBar.Top+2, rMoveBar.Width-5, rMoveBar.Height-5);
+			using(Brush brush=new SolidBrush(Color.FromArgb(102,102,102))) Maze_gfx.FillRectangle(brush,rMoveBar);
+			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) Maze_gfx.DrawRectangle(pen,rMoveBar.Left+2, rMoveBar.Top+2, rMoveBar.Width-5, rMoveBar.Height-5);
 
-			Maze_gfx.FillRectangle(new SolidBrush(Color.FromArgb(180,180,180)),rBackBtn);
-			Maze_gfx.DrawRectangle(new Pen(Color.FromArgb(200,200,200),2),rBackBtn.Left, rBackBtn.Top, rBackBtn.Width-2, rBackBtn.Height-2);
+			using(Brush brush=new SolidBrush(Color.FromArgb(180,180,180))) Maze_gfx.FillRectangle(brush,rBackBtn);
+			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) Maze_gfx.DrawRectangle(pen,rBackBtn.Left, rBackBtn.Top, rBackBtn.Width-2, rBackBtn.Height-2);
 			rF=Maze_gfx.MeasureString("Back",Maze.LayoutFont);
-			Maze_gfx.DrawString("Back",Maze.LayoutFont,new SolidBrush(Color.Black),(float)(rBackBtn.Left+(int)((rBackBtn.Width-rF.Width)*0.5f)), (float)(rBackBtn.Top + (int)((rBackBtn.Height-rF.Height)*0.5f)));
+			using(Brush brush=new SolidBrush(Color.Black)) Maze_gfx.DrawString("Back",Maze.LayoutFont,brush,(float)(rBackBtn.Left+(int)((rBackBtn.Width-rF.Width)*0.5f)), (float)(rBackBtn.Top + (int)((rBackBtn.Height-rF.Height)*0.5f)));
 
-			Maze_gfx.FillRectangle(new SolidBrush(Color.FromArgb(180,180,180)),rRetryBtn);
-			Maze_gfx.DrawRectangle(new Pen(Color.FromArgb(200,200,200),2),rRetryBtn.Left, rRetryBtn.Top, rRetryBtn.Width-2, rRetryBtn.Height-2);
+			using(Brush brush=new SolidBrush(Color.FromArgb(180,180,180))) Maze_gfx.FillRectangle(brush,rRetryBtn);
+			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) Maze_gfx.DrawRectangle(pen,rRetryBtn.Left, rRetryBtn.Top, rRetryBtn.Width-2, rRetryBtn.Height-2);
 			rF=Maze_gfx.MeasureString("Move",Maze.LayoutFont);
-			Maze_gfx.DrawString("Move",Maze.LayoutFont,new SolidBrush(Color.Black),(float)(rRetryBtn.Left+(int)((rRetryBtn.Width-rF.Width)*0.5f)), (float)(rRetryBtn.Top + (int)((rRetryBtn.Height-rF.Height)*0.5f)));
+			using(Brush brush=new SolidBrush(Color.Black)) Maze_gfx.DrawString("Move",Maze.LayoutFont,brush,(float)(rRetryBtn.Left+(int)((rRetryBtn.Width-rF.Width)*0.5f)), (float)(rRetryBtn.Top + (int)((rRetryBtn.Height-rF.Height)*0.5f)));
 
 			for(i=0; i<10; i++) {
 				if (fp_curC!=i) {
@@ -211,11 +213,11 @@ namespace TheMaze
 				} else {
 					Maze_gfx.DrawImage(arrCollectibles[3],(int)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i))),(int)(rMoveBar.Top + Maze.FontHeight));
 					rF=Maze_gfx.MeasureString(((int)(i+1)).ToString(),Maze.LayoutFont);
-					Maze_gfx.DrawString(((int)(i+1)).ToString(),Maze.LayoutFont,new SolidBrush(Color.Black),(float)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i) + (int)((Maze.StartSize.Width-rF.Width)*0.5f))),(float)(rMoveBar.Top + Maze.FontHeight) + (int)((Maze.StartSize.Height-rF.Height)*0.5f));
+					using(Brush brush=new SolidBrush(Color.Black)) Maze_gfx.DrawString(((int)(i+1)).ToString(),Maze.LayoutFont,brush,(float)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i) + (int)((Maze.StartSize.Width-rF.Width)*0.5f))),(float)(rMoveBar.Top + Maze.FontHeight) + (int)((Maze.StartSize.Height-rF.Height)*0.5f));
 
 					string curNumberTxt="Score: " + Level.Scores[fp_curR,fp_curC].ToString();
 					rF=Maze_gfx.MeasureString((curNumberTxt),Maze.LayoutFont);
-					Maze_gfx.DrawString(curNumberTxt,Maze.LayoutFont,new SolidBrush(Color.LightYellow),(float)(5 + rMoveBar.Left),(float)(rMoveBar.Top + rMoveBar.Height - 5 -  (int)rF.Height));
+					using(Brush brush=new SolidBrush(Color.LightYellow)) Maze_gfx.DrawString(curNumberTxt,Maze.LayoutFont,brush,(float)(5 + rMoveBar.Left),(float)(rMoveBar.Top + rMoveBar.Height - 5 -  (int)rF.Height));
 				}
 			}
 			Invalidate();

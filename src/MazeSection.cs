@@ -132,19 +132,22 @@ namespace TheMaze
 
                 if (ViewMode == 0)
                 {
-                    texture = new System.Drawing.Bitmap((System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSG" + 
-                                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height));
+                    using (System.Drawing.Image image = (System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSG" + 
+                                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height))
+                        texture = new System.Drawing.Bitmap(image);
                 
                 }
                 else if (ViewMode == 1)
                 {
-                    texture = new System.Drawing.Bitmap((System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSD" +
-                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceHight" + section.WindowSize.Height));
+                    using (System.Drawing.Image image = (System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSD" +
+                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceHight" + section.WindowSize.Height))
+                        texture = new System.Drawing.Bitmap(image);
                 
                 }
                 else
                 {
-                    texture = new System.Drawing.Bitmap((System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceGSR" + section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height));
+                    using (System.Drawing.Image image = (System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceGSR" + section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height))
+                        texture = new System.Drawing.Bitmap(image);
                 
                 }//GATES PAINTING CREATED
 

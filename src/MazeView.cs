@@ -37,11 +37,11 @@ namespace TheMaze
 
   protected override void Dispose( bool disposing )
   {
-  image.Dispose();
+  if(image != null) { image.Dispose(); }
   if ( disposing == true )
   {
-  buffer.Dispose();
-  bufferGraphics.Dispose();
+  if(buffer != null) { buffer.Dispose(); }
+  if(bufferGraphics != null) { bufferGraphics.Dispose(); }
   }
   GC.Collect();
   base.Dispose( disposing );

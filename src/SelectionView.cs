@@ -144,7 +144,8 @@ namespace TheMaze
 			try
 			{
 				resources = new ResourceManager("The_Maze_Resources", Assembly.GetExecutingAssembly());
-				m_BackgroundBitmap	= new Bitmap((System.Drawing.Image) resources.GetObject("maze_bonusgameImage" + m_Puzzle.WindowSize.Width + "by" + m_Puzzle.WindowSize.Height));
+				using (System.Drawing.Image image = (System.Drawing.Image) resources.GetObject("maze_bonusgameImage" + m_Puzzle.WindowSize.Width + "by" + m_Puzzle.WindowSize.Height))
+					m_BackgroundBitmap	= new Bitmap(image);
 				m_DrawingCanvas		= new Bitmap(this.Width, this.Height);
 				m_DrawingArea			= Graphics.FromImage(m_DrawingCanvas);
 				m_DrawingArea.Clear(Color.FromArgb(252, 220, 99));
@@ -213,7 +214,8 @@ namespace TheMaze
 		public void ReDraw()
 		{
 			m_DrawingArea.DrawImage(m_BackgroundBitmap, m_CursorLocation.X, m_CursorLocation.Y);
-			m_DrawingArea.DrawRectangle(new Pen(Color.Green, 2.0f), m_PieceGridLocations[SelectedIndex]);
+			using (Pen pen = new Pen(Color.Green, 2.0f))
+				m_DrawingArea.DrawRectangle(pen, m_PieceGridLocations[SelectedIndex]);
 			Invalidate();
 		}
 	}

@@ -34,10 +34,11 @@ namespace TheMaze
 
    private void InitializeComponent()
   {
-  this.closeTimer = new System.Windows.Forms.Timer();
+  this.components = new System.ComponentModel.Container();
+  this.closeTimer = new System.Windows.Forms.Timer(this.components);
   this.titleLabel = new Label();
   this.dotsLabel = new Label();
-  this.dotsTimer = new System.Windows.Forms.Timer();
+  this.dotsTimer = new System.Windows.Forms.Timer(this.components);
   this.SuspendLayout();
   // 
   // closeTimer

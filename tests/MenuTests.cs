@@ -43,6 +43,26 @@ namespace TheMaze.Tests
 		}
 
 		[Fact]
+		public void TheMoveBarTakesNoColumnOverFromAnotherRow()
+		{
+			MainForm form = TestUi.Start();
+			MazeLevel level = TestUi.Get<MazeView3>(form, "game").CurrentLevel;
+			level.PieceOffset = 2;
+			TestUi.Menu(form, 1);
+			MazeControl2 loader = TestUi.Get<MazeControl2>(form, "loader");
+			Rectangle[] rows = TestUi.Get<Rectangle[]>(loader, "arrFootPrints");
+
+			// the player's row, back, then the second row (all walls): Move has no column to go to
+			TestUi.Tap(loader, TestUi.At(rows[0], loader.Maze_Location));
+			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "rBackBtn"));
+			TestUi.Tap(loader, TestUi.At(rows[1], loader.Maze_Location));
+			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "rRetryBtn"));
+			Assert.True(loader.Visible);
+			Assert.Equal(1, level.PlayerRow);
+			form.Close();
+		}
+
+		[Fact]
 		public void LevelsSelectsPlaysEditsAndDeletes()
 		{
 			MainForm form = TestUi.Start();
