@@ -36,7 +36,7 @@ namespace TheMaze
             {
                 mazeImage.Dispose();
             }
-            if(mazeImage != null)
+            if(bufferImage != null)
             {
                 bufferImage.Dispose();
             }
@@ -93,6 +93,10 @@ namespace TheMaze
                     break;
                 }
             }
+            if(position != -1 && scores[(int)position].Score >= e.ComputeScore())
+            {
+                return;
+            }
             if(position == 0)
             {
                 scores[0].Score = e.ComputeScore();
@@ -108,11 +112,16 @@ namespace TheMaze
                     break;
                 }
             }
+            savedScores = (PlayerInfo[])scores.Clone();
             scores[(int)position].Name = e.Title;
             scores[(int)position].Score = e.ComputeScore();
             scores[(int)position].Active = true;
             for(k = position; k < 9; k = (short)(k + 1))
             {
+                if(savedScores[(int)k].Name == e.Title && savedScores[(int)k].Active)
+                {
+                    break;
+                }
                 scores[(int)(k + 1)].Active = savedScores[(int)k].Active;
                 scores[(int)(k + 1)].Name = savedScores[(int)k].Name;
                 scores[(int)(k + 1)].Score = savedScores[(int)k].Score;
@@ -244,7 +253,10 @@ namespace TheMaze
 
             FileInfo fileInfo2;
             fileInfo2 = new FileInfo(text + @"BestTime_TheMaze");
-            fileInfo2.Attributes |= FileAttributes.Hidden;
+            if(fileInfo2.Exists)
+            {
+                fileInfo2.Attributes |= FileAttributes.Hidden;
+            }
         }
 
         public bool LoadImages()
@@ -334,11 +346,11 @@ namespace TheMaze
             {
                 sizeF = bufferGraphics.MeasureString(scores[(int)num2].Name, layout.LayoutFont);
                 rectangle = new Rectangle(columns[0].Left, num, (int)sizeF.Width, (int)sizeF.Height);
-                bufferGraphics.DrawString(scores[(int)num2].Name, layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen), rectangle);
+                using(System.Drawing.Brush brush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen)) bufferGraphics.DrawString(scores[(int)num2].Name, layout.LayoutFont, brush, rectangle);
 
                 sizeF = bufferGraphics.MeasureString(scores[(int)num2].Score.ToString(), layout.LayoutFont);
                 rectangle = new Rectangle(columns[1].Left - (int)sizeF.Width, num, (int)sizeF.Width, (int)sizeF.Height);
-                bufferGraphics.DrawString(scores[(int)num2].Score.ToString(), layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen), rectangle);
+                using(System.Drawing.Brush brush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen)) bufferGraphics.DrawString(scores[(int)num2].Score.ToString(), layout.LayoutFont, brush, rectangle);
                 num += rectangle.Height + layout.Margin;
             }
             Invalidate();

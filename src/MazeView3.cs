@@ -521,7 +521,10 @@ namespace TheMaze
                 }
             }
             FileInfo dataFile = new FileInfo(path + "levels.udat");
-            dataFile.Attributes |= FileAttributes.Hidden;
+            if (dataFile.Exists)
+            {
+                dataFile.Attributes |= FileAttributes.Hidden;
+            }
         }
 
         private void OpenEditor()
@@ -539,6 +542,11 @@ namespace TheMaze
                 this.Controls.Add(this.editor);
                 Cursor.Current = Cursors.Default;
             }
+            else
+            {
+                this.editor.Dispose();
+                Cursor.Current = Cursors.Default;
+            }
         }
 
         private void OnEditorFinished(object sender, EventArgs e)
@@ -546,6 +554,8 @@ namespace TheMaze
             this.editor.Visible = false;
             if (!this.editor.HasSolution)
             {
+                this.Controls.Remove(this.editor);
+                this.editor.Dispose();
                 return;
             }
             this.levels.Add(this.editor.GameStatus);
@@ -597,20 +607,20 @@ namespace TheMaze
             short width = (short) this.settings.BodyRect.Width;
             if (this.selectedIndex != -1)
             {
-                this.bufferGraphics.FillRectangle(new SolidBrush(Color.YellowGreen), this.selectionRect);
+                using (Brush brush = new SolidBrush(Color.YellowGreen)) this.bufferGraphics.FillRectangle(brush, this.selectionRect);
             }
             foreach (short index in this.visibleLevels)
             {
                 item = (MazeLevel) this.levels[index];
                 ef = this.bufferGraphics.MeasureString(item.Title, this.settings.LayoutFont);
                 rectangle2 = new Rectangle(left + ((int) ((width - ef.Width) * 0.5f)), top, (int) ef.Width, (int) ef.Height);
-                this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, new SolidBrush(Color.Black), rectangle2);
+                using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, brush, rectangle2);
                 top = (short) (top + rectangle2.Height + this.settings.StretchY);
             }
             item = (MazeLevel) this.levels[this.currentIndex];
             ef = this.bufferGraphics.MeasureString(item.Title, this.settings.LayoutFont);
             rectangle2 = new Rectangle(left + ((int) ((width - ef.Width) * 0.5f)), this.settings.HeaderRect.Top, (int) ef.Width, (int) ef.Height);
-            this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, new SolidBrush(Color.Black), rectangle2);
+            using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, brush, rectangle2);
             this.Invalidate();
         }
     }

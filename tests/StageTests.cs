@@ -45,6 +45,29 @@ namespace TheMaze.Tests
 		}
 
 		[Fact]
+		public void TheScoreTableKeepsEachLevelsBestOnceAndInOrder()
+		{
+			MazeView2 view = new MazeView2();
+			Assert.True(view.LoadScores());
+			view.InsertScore(Level("A", 10));
+			view.InsertScore(Level("B", 20));
+			view.InsertScore(Level("C", 15));
+			view.InsertScore(Level("A", 30));
+			view.InsertScore(Level("A", 25));
+			view.InsertScore(Level("B", 5));
+			PlayerInfo[] table = TestUi.Get<PlayerInfo[]>(view, "scores");
+			Assert.Equal(new string[] { "A 30", "B 20", "C 15", "- 0" }, System.Array.ConvertAll(new PlayerInfo[] { table[0], table[1], table[2], table[3] }, delegate(PlayerInfo row) { return row.Name + " " + row.Score; }));
+		}
+
+		private static MazeLevel Level(string title, int score)
+		{
+			MazeLevel level = new MazeLevel();
+			level.Title = title;
+			level.Scores[0, 0] = score;
+			return level;
+		}
+
+		[Fact]
 		public void GivingUpOffersTheStageAgainOrTheMenu()
 		{
 			MainForm form = TestUi.Start();
