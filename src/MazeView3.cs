@@ -540,13 +540,12 @@ namespace TheMaze
                 this.editor.Visible = true;
                 this.editor.EndGame += new EventHandler(this.OnEditorFinished);
                 this.Controls.Add(this.editor);
-                Cursor.Current = Cursors.Default;
             }
             else
             {
                 this.editor.Dispose();
-                Cursor.Current = Cursors.Default;
             }
+            Cursor.Current = Cursors.Default;
         }
 
         private void OnEditorFinished(object sender, EventArgs e)
