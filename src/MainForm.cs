@@ -144,7 +144,7 @@ namespace TheMaze
 			loader.Location = new Point(0, 0);
 			loader.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
 			loader.Visible = false;
-			loader.Maze_Location = layout.WindowLocation;
+			loader.MapLocation = layout.WindowLocation;
 			loader.Level = this.game.CurrentLevel;
 			loader.QuitRequested += new EventHandler(this.OnLoadQuit);
 			loader.PositionChanged += new EventHandler(this.OnLoadPositionChanged);
@@ -198,7 +198,7 @@ namespace TheMaze
 
 					if( this.loader.Visible )
 					{
-						this.loader.Maze_Location = layout.WindowLocation;
+						this.loader.MapLocation = layout.WindowLocation;
 						this.loader.Location = new Point(0, 0);
 						this.loader.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
 						this.loader.RecalculateBGs();
@@ -572,7 +572,7 @@ namespace TheMaze
 					this.loader.LoadImages();
 					this.loader.RecalculateBGs();
 					this.loader.ResetSelection();
-					this.loader.Kind_of_Redraw();
+					this.loader.Redraw();
 					this.loader.Visible = true;
 					break;
 				
@@ -895,7 +895,7 @@ namespace TheMaze
 				this.loader.Visible = true;
 				this.loader.RecalculateBGs();
 				this.loader.ResetSelection();
-				this.loader.Kind_of_Redraw();
+				this.loader.Redraw();
 			}
 
 			// -------------------------------------------------

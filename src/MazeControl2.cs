@@ -2,42 +2,40 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using TheMaze;
-using System.Xml.Serialization;
 using System.Reflection;
 using System.Resources;
 
 namespace TheMaze
 {
 	public class MazeControl2 : System.Windows.Forms.UserControl {
-		private Bitmap Maze_Lb;
-		private Bitmap Maze_Bg;
-		private Bitmap[] arrCells;
-		private Bitmap[] arrCollectibles;
-		private Rectangle[] arrFootPrints;
-		private Graphics Maze_gfx;
-		private ScreenLayout Maze;
-		public Point Maze_Location;
+		private Bitmap mapImage;
+		private Bitmap canvas;
+		private Bitmap[] lockedRowImages;
+		private Bitmap[] cellImages;
+		private Rectangle[] rowRects;
+		private Graphics canvasGraphics;
+		private ScreenLayout layout;
+		public Point MapLocation;
 		public MazeLevel Level;
-		private ImageAttributes imgAttr;
-		private bool useFootPrints;
-		private byte fp_curR;
-		private byte fp_curC;
-		private Rectangle rMoveBar;
-		private Rectangle rBackBtn;
-		private Rectangle rRetryBtn;
-		private EventHandler eMazeFailUp;
-		private EventHandler eMazeFailDwn;
+		private ImageAttributes imageAttributes;
+		private bool rowChosen;
+		private byte chosenRow;
+		private byte chosenColumn;
+		private Rectangle moveBar;
+		private Rectangle backButton;
+		private Rectangle moveButton;
+		private EventHandler quitRequested;
+		private EventHandler positionChanged;
 
 		public MazeControl2() {
-			Maze=new ScreenLayout();
-			Maze.LoadMessageRects();
-			arrFootPrints=Maze.MessageRects;
-			imgAttr=new System.Drawing.Imaging.ImageAttributes();
-			imgAttr.SetColorKey(Color.White,Color.White);
-			useFootPrints=false;
-			fp_curR=255;
-			fp_curC=255;
+			layout=new ScreenLayout();
+			layout.LoadMessageRects();
+			rowRects=layout.MessageRects;
+			imageAttributes=new System.Drawing.Imaging.ImageAttributes();
+			imageAttributes.SetColorKey(Color.White,Color.White);
+			rowChosen=false;
+			chosenRow=255;
+			chosenColumn=255;
 		}
 
 		protected override void Dispose( bool disposing ) {
@@ -50,62 +48,62 @@ namespace TheMaze
 
 		public event EventHandler QuitRequested {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { eMazeFailUp+=value; }
+			add { quitRequested+=value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { eMazeFailUp-=value; }
+			remove { quitRequested-=value; }
 		}
 
 
 		public event EventHandler PositionChanged {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { eMazeFailDwn+=value; }
+			add { positionChanged+=value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { eMazeFailDwn-=value; }
+			remove { positionChanged-=value; }
 		}
 
 		protected override void OnPaint( PaintEventArgs e ) {
-			e.Graphics.DrawImage(Maze_Bg,0,0);
+			e.Graphics.DrawImage(canvas,0,0);
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e) {
 			Rectangle area=new Rectangle(e.X,e.Y,1,1);
 
-			if(!useFootPrints) {
-				area=new Rectangle(e.X - Maze_Location.X,e.Y - Maze_Location.Y, 1, 1);
+			if(!rowChosen) {
+				area=new Rectangle(e.X - MapLocation.X,e.Y - MapLocation.Y, 1, 1);
 				for(byte i=0;i<5 && i<Level.PieceOffset;i++) {
-					if(arrFootPrints[i].IntersectsWith(area)) {
-						useFootPrints=true;
-						fp_curR=i;
+					if(rowRects[i].IntersectsWith(area)) {
+						rowChosen=true;
+						chosenRow=i;
 						if(Level.PlayerRow==i+1) {
-							fp_curC=(byte)(Level.PlayerColumn-1);
+							chosenColumn=(byte)(Level.PlayerColumn-1);
 						} else {
-							fp_curC=255;
+							chosenColumn=255;
 						}
-						Kind_of_Redraw(); //My kind of redraw :)
+						Redraw();
 						return;
 					}
 				}
-				if(Maze.OkButtonRect.IntersectsWith(area)) {
-					eMazeFailUp(this, new EventArgs());
+				if(layout.OkButtonRect.IntersectsWith(area)) {
+					quitRequested(this, new EventArgs());
 				}
 			} else {
 				for(byte i=0;i<10;i++) {
-					Rectangle rCell=new Rectangle(2 + rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i),rMoveBar.Top + Maze.FontHeight,Maze.StartSize.Width,Maze.StartSize.Height);
-					if(rCell.IntersectsWith(area) && Level.Cells[fp_curR,i]!=2) {
-						fp_curC=i;
-						Kind_of_Redraw(); //My kind of redraw :)
+					Rectangle cellRect=new Rectangle(2 + moveBar.Left + (layout.StartY*(i+1)) + (layout.StartSize.Width*i),moveBar.Top + layout.FontHeight,layout.StartSize.Width,layout.StartSize.Height);
+					if(cellRect.IntersectsWith(area) && Level.Cells[chosenRow,i]!=2) {
+						chosenColumn=i;
+						Redraw();
 						return;
 					}
 				}
-				if(rBackBtn.IntersectsWith(area)) {
-					useFootPrints=false;
-					Kind_of_Redraw(); //My kind of redraw :)
+				if(backButton.IntersectsWith(area)) {
+					rowChosen=false;
+					Redraw();
 					return;
 				}
-				if(rRetryBtn.IntersectsWith(area) && fp_curC!=255) {
-					Level.PlayerRow=(byte)(fp_curR+1);
-					Level.PlayerColumn=(byte)(fp_curC+1);
-					eMazeFailDwn(this,new EventArgs());
+				if(moveButton.IntersectsWith(area) && chosenColumn!=255) {
+					Level.PlayerRow=(byte)(chosenRow+1);
+					Level.PlayerColumn=(byte)(chosenColumn+1);
+					positionChanged(this,new EventArgs());
 				}
 			}
 		}
@@ -113,111 +111,109 @@ namespace TheMaze
 
 		public bool LoadImages( ) {
 			bool returnValue=true;
-			ResourceManager curResMan = new ResourceManager("TheMaze.ПАКЕТ-Контрола",Assembly.GetExecutingAssembly());
+			ResourceManager resources = new ResourceManager("TheMaze.ПАКЕТ-Контрола",Assembly.GetExecutingAssembly());
 			try {
-				Maze_Lb=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_Bg_" + Maze.WindowSize.Width.ToString() + "x" + Maze.WindowSize.Height.ToString()));
-				Maze_Bg=new Bitmap(this.Width, this.Height);
-				Maze_gfx=Graphics.FromImage(Maze_Bg);
-				Maze_gfx.Clear(Color.FromArgb(252,220,99));
-				arrCells=new Bitmap[5-Level.PieceOffset];
+				mapImage=new Bitmap((System.Drawing.Bitmap) resources.GetObject("Maze_Bg_" + layout.WindowSize.Width.ToString() + "x" + layout.WindowSize.Height.ToString()));
+				canvas=new Bitmap(this.Width, this.Height);
+				canvasGraphics=Graphics.FromImage(canvas);
+				canvasGraphics.Clear(Color.FromArgb(252,220,99));
+				lockedRowImages=new Bitmap[5-Level.PieceOffset];
 				byte j=0;
 				for(byte i=(byte)(Level.PieceOffset+1);i<=5; i++) {
-					arrCells[j++]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_ItemBg_" + i + "_" + Maze.WindowSize.Width.ToString() + "x" + Maze.WindowSize.Height.ToString()));
+					lockedRowImages[j++]=new Bitmap((System.Drawing.Bitmap) resources.GetObject("Maze_ItemBg_" + i + "_" + layout.WindowSize.Width.ToString() + "x" + layout.WindowSize.Height.ToString()));
 				}
-				arrCollectibles=new Bitmap[4];
-				arrCollectibles[0]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_FootPrintStart_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
-				arrCollectibles[1]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_FootPrint_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
-				arrCollectibles[2]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_WallItem_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
-				arrCollectibles[3]=new Bitmap((System.Drawing.Bitmap) curResMan.GetObject("Maze_ItemYouAreHere_" + Maze.StartSize.Width.ToString() + "x" + Maze.StartSize.Height.ToString()));
+				cellImages=new Bitmap[4];
+				cellImages[0]=new Bitmap((System.Drawing.Bitmap) resources.GetObject("Maze_FootPrintStart_" + layout.StartSize.Width.ToString() + "x" + layout.StartSize.Height.ToString()));
+				cellImages[1]=new Bitmap((System.Drawing.Bitmap) resources.GetObject("Maze_FootPrint_" + layout.StartSize.Width.ToString() + "x" + layout.StartSize.Height.ToString()));
+				cellImages[2]=new Bitmap((System.Drawing.Bitmap) resources.GetObject("Maze_WallItem_" + layout.StartSize.Width.ToString() + "x" + layout.StartSize.Height.ToString()));
+				cellImages[3]=new Bitmap((System.Drawing.Bitmap) resources.GetObject("Maze_ItemYouAreHere_" + layout.StartSize.Width.ToString() + "x" + layout.StartSize.Height.ToString()));
 			} catch (OutOfMemoryException){
-				do {
-					MessageBox.Show("The maze encountered an error!\nThe computer is out of memory to load\nthe necessary objects for the maze to run.","Out of memory!",MessageBoxButtons.OK,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1);
-					returnValue=false;
-				} while (false);
-			};
+				MessageBox.Show("The maze encountered an error!\nThe computer is out of memory to load\nthe necessary objects for the maze to run.","Out of memory!",MessageBoxButtons.OK,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1);
+				returnValue=false;
+			}
 			return returnValue;
 		}
 
 
 		public void ReleaseImages() {
 			uint i;
-			Maze_gfx.Dispose();
-			Maze_Lb.Dispose();
-			Maze_Bg.Dispose();
-			for(i=0; i<arrCells.Length; i++) {
-				arrCells[i].Dispose();
+			canvasGraphics.Dispose();
+			mapImage.Dispose();
+			canvas.Dispose();
+			for(i=0; i<lockedRowImages.Length; i++) {
+				lockedRowImages[i].Dispose();
 			}
-			for(i=0; i<arrCollectibles.Length; i++) {
-				arrCollectibles[i].Dispose();
+			for(i=0; i<cellImages.Length; i++) {
+				cellImages[i].Dispose();
 			}
 			System.GC.Collect();
 		}
 
 
 		public void ResetSelection() {
-			useFootPrints=false;
-			fp_curR=255;
-			fp_curC=255;
+			rowChosen=false;
+			chosenRow=255;
+			chosenColumn=255;
 		}
 
 
 		public void RecalculateBGs() {
-			rMoveBar=new Rectangle(Maze_Location.X,Maze_Location.Y+(int)((Maze.WindowSize.Height - Maze.TextScale)*0.5f),Maze.WindowSize.Width,(int)Maze.TextScale);
-			rBackBtn=new Rectangle(rMoveBar.Left+rMoveBar.Width-Maze.TextSize.Width-2, rMoveBar.Top+rMoveBar.Height-Maze.TextSize.Height-2, Maze.TextSize.Width, Maze.TextSize.Height);
-			rRetryBtn=new Rectangle(rBackBtn.Left -rBackBtn.Width, rBackBtn.Top, Maze.TextSize.Width, Maze.TextSize.Height);
+			moveBar=new Rectangle(MapLocation.X,MapLocation.Y+(int)((layout.WindowSize.Height - layout.TextScale)*0.5f),layout.WindowSize.Width,layout.TextScale);
+			backButton=new Rectangle(moveBar.Left+moveBar.Width-layout.TextSize.Width-2, moveBar.Top+moveBar.Height-layout.TextSize.Height-2, layout.TextSize.Width, layout.TextSize.Height);
+			moveButton=new Rectangle(backButton.Left -backButton.Width, backButton.Top, layout.TextSize.Width, layout.TextSize.Height);
 			try {
-				Maze_gfx.Dispose();
-				Maze_Bg.Dispose();
-				Maze_Bg=new Bitmap(this.Width, this.Height);
-				Maze_gfx = Graphics.FromImage(Maze_Bg);
-				Maze_gfx.Clear(Color.FromArgb(252,220,99));
+				canvasGraphics.Dispose();
+				canvas.Dispose();
+				canvas=new Bitmap(this.Width, this.Height);
+				canvasGraphics = Graphics.FromImage(canvas);
+				canvasGraphics.Clear(Color.FromArgb(252,220,99));
 			} catch (OutOfMemoryException) {
 				MessageBox.Show("The maze encountered an error!\nThe computer is out of memory to redraw\nthe passed background\nTo avoid errors the maze will quit now.","Out of memory!",MessageBoxButtons.OK,MessageBoxIcon.Hand,MessageBoxDefaultButton.Button1);
-				eMazeFailUp(this, new EventArgs());
+				quitRequested(this, new EventArgs());
 				return;
-			};
-			if(this.Visible) Kind_of_Redraw(); //My kind of redraw :)
+			}
+			if(this.Visible) Redraw();
 		}
 
 
-		public void Kind_of_Redraw() {
+		public void Redraw() {
 			byte i;
-			SizeF rF;
-			Maze_gfx.DrawImage(Maze_Lb,Maze_Location.X,Maze_Location.Y);
-			for(i=0; i<arrCells.Length; i++) {
-				Rectangle rFP=new Rectangle(Maze_Location.X+arrFootPrints[Level.PieceOffset+i].Left,Maze_Location.Y+arrFootPrints[Level.PieceOffset+i].Top,arrFootPrints[Level.PieceOffset+i].Width,arrFootPrints[Level.PieceOffset+i].Height);
-				Maze_gfx.DrawImage(arrCells[i],rFP,0,0,arrCells[i].Width,arrCells[i].Height,GraphicsUnit.Pixel,imgAttr);
+			SizeF size;
+			canvasGraphics.DrawImage(mapImage,MapLocation.X,MapLocation.Y);
+			for(i=0; i<lockedRowImages.Length; i++) {
+				Rectangle rowRect=new Rectangle(MapLocation.X+rowRects[Level.PieceOffset+i].Left,MapLocation.Y+rowRects[Level.PieceOffset+i].Top,rowRects[Level.PieceOffset+i].Width,rowRects[Level.PieceOffset+i].Height);
+				canvasGraphics.DrawImage(lockedRowImages[i],rowRect,0,0,lockedRowImages[i].Width,lockedRowImages[i].Height,GraphicsUnit.Pixel,imageAttributes);
 			}
 
-			if(!useFootPrints) {
+			if(!rowChosen) {
 				Invalidate();
 				return;
 			}
 
-			using(Brush brush=new SolidBrush(Color.FromArgb(102,102,102))) Maze_gfx.FillRectangle(brush,rMoveBar);
-			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) Maze_gfx.DrawRectangle(pen,rMoveBar.Left+2, rMoveBar.Top+2, rMoveBar.Width-5, rMoveBar.Height-5);
+			using(Brush brush=new SolidBrush(Color.FromArgb(102,102,102))) canvasGraphics.FillRectangle(brush,moveBar);
+			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) canvasGraphics.DrawRectangle(pen,moveBar.Left+2, moveBar.Top+2, moveBar.Width-5, moveBar.Height-5);
 
-			using(Brush brush=new SolidBrush(Color.FromArgb(180,180,180))) Maze_gfx.FillRectangle(brush,rBackBtn);
-			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) Maze_gfx.DrawRectangle(pen,rBackBtn.Left, rBackBtn.Top, rBackBtn.Width-2, rBackBtn.Height-2);
-			rF=Maze_gfx.MeasureString("Back",Maze.LayoutFont);
-			using(Brush brush=new SolidBrush(Color.Black)) Maze_gfx.DrawString("Back",Maze.LayoutFont,brush,(float)(rBackBtn.Left+(int)((rBackBtn.Width-rF.Width)*0.5f)), (float)(rBackBtn.Top + (int)((rBackBtn.Height-rF.Height)*0.5f)));
+			using(Brush brush=new SolidBrush(Color.FromArgb(180,180,180))) canvasGraphics.FillRectangle(brush,backButton);
+			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) canvasGraphics.DrawRectangle(pen,backButton.Left, backButton.Top, backButton.Width-2, backButton.Height-2);
+			size=canvasGraphics.MeasureString("Back",layout.LayoutFont);
+			using(Brush brush=new SolidBrush(Color.Black)) canvasGraphics.DrawString("Back",layout.LayoutFont,brush,backButton.Left+(int)((backButton.Width-size.Width)*0.5f), backButton.Top + (int)((backButton.Height-size.Height)*0.5f));
 
-			using(Brush brush=new SolidBrush(Color.FromArgb(180,180,180))) Maze_gfx.FillRectangle(brush,rRetryBtn);
-			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) Maze_gfx.DrawRectangle(pen,rRetryBtn.Left, rRetryBtn.Top, rRetryBtn.Width-2, rRetryBtn.Height-2);
-			rF=Maze_gfx.MeasureString("Move",Maze.LayoutFont);
-			using(Brush brush=new SolidBrush(Color.Black)) Maze_gfx.DrawString("Move",Maze.LayoutFont,brush,(float)(rRetryBtn.Left+(int)((rRetryBtn.Width-rF.Width)*0.5f)), (float)(rRetryBtn.Top + (int)((rRetryBtn.Height-rF.Height)*0.5f)));
+			using(Brush brush=new SolidBrush(Color.FromArgb(180,180,180))) canvasGraphics.FillRectangle(brush,moveButton);
+			using(Pen pen=new Pen(Color.FromArgb(200,200,200),2)) canvasGraphics.DrawRectangle(pen,moveButton.Left, moveButton.Top, moveButton.Width-2, moveButton.Height-2);
+			size=canvasGraphics.MeasureString("Move",layout.LayoutFont);
+			using(Brush brush=new SolidBrush(Color.Black)) canvasGraphics.DrawString("Move",layout.LayoutFont,brush,moveButton.Left+(int)((moveButton.Width-size.Width)*0.5f), moveButton.Top + (int)((moveButton.Height-size.Height)*0.5f));
 
 			for(i=0; i<10; i++) {
-				if (fp_curC!=i) {
-					Maze_gfx.DrawImage(arrCollectibles[Level.Cells[fp_curR,i]],(int)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i))),(int)(rMoveBar.Top + Maze.FontHeight));
+				if (chosenColumn!=i) {
+					canvasGraphics.DrawImage(cellImages[Level.Cells[chosenRow,i]],2 + moveBar.Left + (layout.StartY*(i+1)) + (layout.StartSize.Width*i),moveBar.Top + layout.FontHeight);
 				} else {
-					Maze_gfx.DrawImage(arrCollectibles[3],(int)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i))),(int)(rMoveBar.Top + Maze.FontHeight));
-					rF=Maze_gfx.MeasureString(((int)(i+1)).ToString(),Maze.LayoutFont);
-					using(Brush brush=new SolidBrush(Color.Black)) Maze_gfx.DrawString(((int)(i+1)).ToString(),Maze.LayoutFont,brush,(float)(2 + (rMoveBar.Left + (Maze.StartY*(i+1)) + (Maze.StartSize.Width*i) + (int)((Maze.StartSize.Width-rF.Width)*0.5f))),(float)(rMoveBar.Top + Maze.FontHeight) + (int)((Maze.StartSize.Height-rF.Height)*0.5f));
+					canvasGraphics.DrawImage(cellImages[3],2 + moveBar.Left + (layout.StartY*(i+1)) + (layout.StartSize.Width*i),moveBar.Top + layout.FontHeight);
+					size=canvasGraphics.MeasureString((i+1).ToString(),layout.LayoutFont);
+					using(Brush brush=new SolidBrush(Color.Black)) canvasGraphics.DrawString((i+1).ToString(),layout.LayoutFont,brush,2 + moveBar.Left + (layout.StartY*(i+1)) + (layout.StartSize.Width*i) + (int)((layout.StartSize.Width-size.Width)*0.5f),moveBar.Top + layout.FontHeight + (int)((layout.StartSize.Height-size.Height)*0.5f));
 
-					string curNumberTxt="Score: " + Level.Scores[fp_curR,fp_curC].ToString();
-					rF=Maze_gfx.MeasureString((curNumberTxt),Maze.LayoutFont);
-					using(Brush brush=new SolidBrush(Color.LightYellow)) Maze_gfx.DrawString(curNumberTxt,Maze.LayoutFont,brush,(float)(5 + rMoveBar.Left),(float)(rMoveBar.Top + rMoveBar.Height - 5 -  (int)rF.Height));
+					string scoreText="Score: " + Level.Scores[chosenRow,chosenColumn].ToString();
+					size=canvasGraphics.MeasureString(scoreText,layout.LayoutFont);
+					using(Brush brush=new SolidBrush(Color.LightYellow)) canvasGraphics.DrawString(scoreText,layout.LayoutFont,brush,5 + moveBar.Left,moveBar.Top + moveBar.Height - 5 -  (int)size.Height);
 				}
 			}
 			Invalidate();

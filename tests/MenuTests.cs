@@ -23,9 +23,9 @@ namespace TheMaze.Tests
 			MazeControl2 loader = TestUi.Get<MazeControl2>(form, "loader");
 			Assert.True(loader.Visible);
 
-			TestUi.Tap(loader, TestUi.At(TestUi.Get<Rectangle[]>(loader, "arrFootPrints")[0], loader.Maze_Location));
-			Assert.True(TestUi.Get<bool>(loader, "useFootPrints"));
-			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "rRetryBtn"));
+			TestUi.Tap(loader, TestUi.At(TestUi.Get<Rectangle[]>(loader, "rowRects")[0], loader.MapLocation));
+			Assert.True(TestUi.Get<bool>(loader, "rowChosen"));
+			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "moveButton"));
 			Assert.False(loader.Visible);
 
 			// the first world's picture, its second picture, then the map again
@@ -36,7 +36,7 @@ namespace TheMaze.Tests
 
 			ScreenLayout layout = new ScreenLayout();
 			layout.LoadMessageRects();
-			TestUi.Tap(loader, TestUi.At(layout.OkButtonRect, loader.Maze_Location));
+			TestUi.Tap(loader, TestUi.At(layout.OkButtonRect, loader.MapLocation));
 			Assert.False(loader.Visible);
 			Assert.True(TestUi.MenuShown(form));
 			form.Close();
@@ -50,13 +50,13 @@ namespace TheMaze.Tests
 			level.PieceOffset = 2;
 			TestUi.Menu(form, 1);
 			MazeControl2 loader = TestUi.Get<MazeControl2>(form, "loader");
-			Rectangle[] rows = TestUi.Get<Rectangle[]>(loader, "arrFootPrints");
+			Rectangle[] rows = TestUi.Get<Rectangle[]>(loader, "rowRects");
 
 			// the player's row, back, then the second row (all walls): Move has no column to go to
-			TestUi.Tap(loader, TestUi.At(rows[0], loader.Maze_Location));
-			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "rBackBtn"));
-			TestUi.Tap(loader, TestUi.At(rows[1], loader.Maze_Location));
-			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "rRetryBtn"));
+			TestUi.Tap(loader, TestUi.At(rows[0], loader.MapLocation));
+			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "backButton"));
+			TestUi.Tap(loader, TestUi.At(rows[1], loader.MapLocation));
+			TestUi.Tap(loader, TestUi.Get<Rectangle>(loader, "moveButton"));
 			Assert.True(loader.Visible);
 			Assert.Equal(1, level.PlayerRow);
 			form.Close();
