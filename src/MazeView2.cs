@@ -28,7 +28,7 @@ namespace TheMaze
 
         protected override void Dispose(bool disposing)
         {
-            if(mazeImage != null && mazeImage != null && bufferGraphics != null)
+            if(mazeImage != null && bufferGraphics != null)
             {
                 bufferGraphics.Dispose();
             }
@@ -73,64 +73,64 @@ namespace TheMaze
             e.Graphics.DrawImage(bufferImage, 0, 0);
         }
 
-        public void InsertScore(MazeLevel e)
+        public void InsertScore(MazeLevel level)
         {
             short position;
             short start;
             short i;
             short j;
             short k;
-            if(scores[9].Score > e.ComputeScore())
+            if(scores[9].Score > level.ComputeScore())
             {
                 return;
             }
             position = -1;
-            for(i = 0; i < 10; i = (short)(i + 1))
+            for(i = 0; i < 10; i++)
             {
-                if(scores[(int)i].Name == e.Title && scores[(int)i].Active)
+                if(scores[i].Name == level.Title && scores[i].Active)
                 {
                     position = i;
                     break;
                 }
             }
-            if(position != -1 && scores[(int)position].Score >= e.ComputeScore())
+            if(position != -1 && scores[position].Score >= level.ComputeScore())
             {
                 return;
             }
             if(position == 0)
             {
-                scores[0].Score = e.ComputeScore();
+                scores[0].Score = level.ComputeScore();
                 return;
             }
             start = (short)(position == -1 ? 9 : position - 1);
             position = 0;
-            for(j = start; j >= 0; j = (short)(j - 1))
+            for(j = start; j >= 0; j--)
             {
-                if(scores[(int)j].Score > e.ComputeScore())
+                if(scores[j].Score > level.ComputeScore())
                 {
                     position = (short)(j + 1);
                     break;
                 }
             }
             savedScores = (PlayerInfo[])scores.Clone();
-            scores[(int)position].Name = e.Title;
-            scores[(int)position].Score = e.ComputeScore();
-            scores[(int)position].Active = true;
-            for(k = position; k < 9; k = (short)(k + 1))
+            scores[position].Name = level.Title;
+            scores[position].Score = level.ComputeScore();
+            scores[position].Active = true;
+            for(k = position; k < 9; k++)
             {
-                if(savedScores[(int)k].Name == e.Title && savedScores[(int)k].Active)
+                if(savedScores[k].Name == level.Title && savedScores[k].Active)
                 {
                     break;
                 }
-                scores[(int)(k + 1)].Active = savedScores[(int)k].Active;
-                scores[(int)(k + 1)].Name = savedScores[(int)k].Name;
-                scores[(int)(k + 1)].Score = savedScores[(int)k].Score;
+                scores[k + 1].Active = savedScores[k].Active;
+                scores[k + 1].Name = savedScores[k].Name;
+                scores[k + 1].Score = savedScores[k].Score;
             }
         }
 
         public bool LoadScores()
         {
-            int num;
+            int index;
             XmlElement xmlElement;
             XmlDocument xmlDocument = new XmlDocument();
             xmlDocument.XmlResolver = null;
@@ -171,26 +171,26 @@ namespace TheMaze
             }
 
             scores = new PlayerInfo[10];
-            num = 0;
+            index = 0;
             foreach(XmlNode xmlNode in xmlElement.ChildNodes)
             {
-                scores[num] = default(PlayerInfo);
-                scores[num].Name = xmlNode.Attributes["c"].Value;
-                scores[num].Active = Convert.ToBoolean(xmlNode.Attributes["d"].Value);
-                scores[num].Score = Convert.ToInt32(xmlNode.InnerText);
-                num++;
+                scores[index] = default(PlayerInfo);
+                scores[index].Name = xmlNode.Attributes["c"].Value;
+                scores[index].Active = Convert.ToBoolean(xmlNode.Attributes["d"].Value);
+                scores[index].Score = Convert.ToInt32(xmlNode.InnerText);
+                index++;
             }
 
             savedScores = new PlayerInfo[10];
-            num = 0;
+            index = 0;
             do
             {
-                savedScores[num].Active = scores[num].Active;
-                savedScores[num].Name = scores[num].Name;
-                savedScores[num].Score = scores[num].Score;
-                num++;
+                savedScores[index].Active = scores[index].Active;
+                savedScores[index].Name = scores[index].Name;
+                savedScores[index].Score = scores[index].Score;
+                index++;
             }
-            while(num < 10);
+            while(index < 10);
 
             return true;
         }
@@ -199,32 +199,32 @@ namespace TheMaze
         {
             XmlWriterSettings xmlWriterSettings;
             XmlWriter xmlWriter;
-            short num;
+            short index;
             xmlWriterSettings = new XmlWriterSettings();
 
             xmlWriterSettings.Indent = true;
             xmlWriterSettings.NewLineOnAttributes = false;
-            string text;
-            text = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\";
+            string directory;
+            directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\";
 
-            if(File.Exists(text + @"BestTime_TheMaze_1.xml"))
+            if(File.Exists(directory + @"BestTime_TheMaze_1.xml"))
             {
-                File.Delete(text + @"BestTime_TheMaze_1.xml");
+                File.Delete(directory + @"BestTime_TheMaze_1.xml");
             }
 
-            xmlWriter = XmlWriter.Create(text + @"BestTime_TheMaze_1.xml", xmlWriterSettings);
+            xmlWriter = XmlWriter.Create(directory + @"BestTime_TheMaze_1.xml", xmlWriterSettings);
             xmlWriter.WriteStartDocument();
 
             xmlWriter.WriteStartElement("UI");
             xmlWriter.WriteStartElement("CustomAttributeArgument");
-            for(num = 0; num < 10; num = (short)(num + 1))
+            for(index = 0; index < 10; index++)
             {
                 xmlWriter.WriteStartElement("Class1");
-                xmlWriter.WriteAttributeString("c", scores[(int)num].Name);
+                xmlWriter.WriteAttributeString("c", scores[index].Name);
 
-                xmlWriter.WriteAttributeString("d", scores[(int)num].Active.ToString());
+                xmlWriter.WriteAttributeString("d", scores[index].Active.ToString());
 
-                xmlWriter.WriteRaw(scores[(int)num].Score.ToString());
+                xmlWriter.WriteRaw(scores[index].Score.ToString());
                 xmlWriter.WriteEndElement();
             }
             xmlWriter.WriteEndElement();
@@ -238,32 +238,32 @@ namespace TheMaze
             scoreFile.Key = "BestTime_TheMaze_2_электрондық_бір";
             try
             {
-                scoreFile.Encrypt(text + @"BestTime_TheMaze_1.xml", text + @"BestTime_TheMaze");
-                File.Delete(text + @"BestTime_TheMaze_1.xml");
+                scoreFile.Encrypt(directory + @"BestTime_TheMaze_1.xml", directory + @"BestTime_TheMaze");
+                File.Delete(directory + @"BestTime_TheMaze_1.xml");
             }
             catch(IOException)
             {
                 FileInfo fileInfo;
-                fileInfo = new FileInfo(text + @"BestTime_TheMaze_1.xml");
+                fileInfo = new FileInfo(directory + @"BestTime_TheMaze_1.xml");
                 if(fileInfo.Exists)
                 {
                     fileInfo.Attributes |= FileAttributes.Hidden;
                 }
             }
 
-            FileInfo fileInfo2;
-            fileInfo2 = new FileInfo(text + @"BestTime_TheMaze");
-            if(fileInfo2.Exists)
+            FileInfo dataFile;
+            dataFile = new FileInfo(directory + @"BestTime_TheMaze");
+            if(dataFile.Exists)
             {
-                fileInfo2.Attributes |= FileAttributes.Hidden;
+                dataFile.Attributes |= FileAttributes.Hidden;
             }
         }
 
         public bool LoadImages()
         {
-            bool flag;
+            bool success;
             ResourceManager resourceManager;
-            flag = true;
+            success = true;
             try
             {
                 resourceManager = new ResourceManager("TheMaze.Form.Resource", Assembly.GetExecutingAssembly());
@@ -276,9 +276,9 @@ namespace TheMaze
             {
                 MessageBox.Show("Unable to load the image, insufficient memory.", "Image loading error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 
-                flag = false;
+                success = false;
             }
-            return flag;
+            return success;
         }
 
         public void DisposeGraphics()
@@ -301,7 +301,7 @@ namespace TheMaze
         public void ResizeView()
         {
             layout.Refresh();
-            Size = new Size((int)layout.ScreenWidth, (int)layout.ScreenHeight);
+            Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
             layout.LoadInfoRects();
             origin = layout.WindowLocation;
             columns = layout.InfoRects;
@@ -318,7 +318,7 @@ namespace TheMaze
                     bufferImage.Dispose();
                 }
                 GC.Collect();
-                bufferImage = new Bitmap((int)layout.ScreenWidth, (int)layout.ScreenHeight);
+                bufferImage = new Bitmap(layout.ScreenWidth, layout.ScreenHeight);
                 bufferGraphics = Graphics.FromImage(bufferImage);
                 bufferGraphics.Clear(System.Drawing.Color.FromArgb(252, 220, 99));
                 if(Visible)
@@ -334,24 +334,24 @@ namespace TheMaze
 
         public void DrawScores()
         {
-            int num;
+            int top;
             Rectangle rectangle;
-            SizeF sizeF;
-            byte num2;
+            SizeF size;
+            byte row;
 
             bufferGraphics.DrawImage(mazeImage, origin.X, origin.Y);
 
-            num = columns[0].Top;
-            for(num2 = 0; num2 < 10; num2 = (byte)(num2 + 1))
+            top = columns[0].Top;
+            for(row = 0; row < 10; row++)
             {
-                sizeF = bufferGraphics.MeasureString(scores[(int)num2].Name, layout.LayoutFont);
-                rectangle = new Rectangle(columns[0].Left, num, (int)sizeF.Width, (int)sizeF.Height);
-                using(System.Drawing.Brush brush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen)) bufferGraphics.DrawString(scores[(int)num2].Name, layout.LayoutFont, brush, rectangle);
+                size = bufferGraphics.MeasureString(scores[row].Name, layout.LayoutFont);
+                rectangle = new Rectangle(columns[0].Left, top, (int)size.Width, (int)size.Height);
+                using(System.Drawing.Brush brush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen)) bufferGraphics.DrawString(scores[row].Name, layout.LayoutFont, brush, rectangle);
 
-                sizeF = bufferGraphics.MeasureString(scores[(int)num2].Score.ToString(), layout.LayoutFont);
-                rectangle = new Rectangle(columns[1].Left - (int)sizeF.Width, num, (int)sizeF.Width, (int)sizeF.Height);
-                using(System.Drawing.Brush brush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen)) bufferGraphics.DrawString(scores[(int)num2].Score.ToString(), layout.LayoutFont, brush, rectangle);
-                num += rectangle.Height + layout.Margin;
+                size = bufferGraphics.MeasureString(scores[row].Score.ToString(), layout.LayoutFont);
+                rectangle = new Rectangle(columns[1].Left - (int)size.Width, top, (int)size.Width, (int)size.Height);
+                using(System.Drawing.Brush brush = new System.Drawing.SolidBrush(System.Drawing.Color.DarkGreen)) bufferGraphics.DrawString(scores[row].Score.ToString(), layout.LayoutFont, brush, rectangle);
+                top += rectangle.Height + layout.Margin;
             }
             Invalidate();
         }
