@@ -32,12 +32,12 @@ namespace TheMaze
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.finished = (EventHandler) Delegate.Combine(this.finished, value);
+                this.finished += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.finished = (EventHandler) Delegate.Remove(this.finished, value);
+                this.finished -= value;
             }
         }
 
@@ -153,7 +153,7 @@ namespace TheMaze
                 return;
             }
 
-            for (byte index = 0; index < 4; index = (byte) (index + 1))
+            for (byte index = 0; index < 4; index++)
             {
                 if (!this.buttons[index].IntersectsWith(new Rectangle(e.X, e.Y, 1, 1)))
                 {
@@ -219,23 +219,23 @@ namespace TheMaze
             }
         }
 
-        public void ReplaceCurrent(MazeLevel e)
+        public void ReplaceCurrent(MazeLevel level)
         {
             this.levels.RemoveAt(this.currentIndex);
-            this.levels.Insert(this.currentIndex, e);
+            this.levels.Insert(this.currentIndex, level);
         }
 
-        public void SetCellValue(short e)
+        public void SetCellValue(short score)
         {
             MazeLevel level = this.CurrentLevel;
-            level.Scores[level.PlayerRow - 1, level.PlayerColumn - 1] = e;
+            level.Scores[level.PlayerRow - 1, level.PlayerColumn - 1] = score;
             this.ReplaceCurrent(level);
         }
 
-        public void SetStep(byte e)
+        public void SetStep(byte step)
         {
             MazeLevel level = this.CurrentLevel;
-            level.Step = e;
+            level.Step = step;
             this.ReplaceCurrent(level);
         }
 
@@ -259,15 +259,15 @@ namespace TheMaze
             level.Cells[level.PlayerRow - 1, level.PlayerColumn - 1] = 0;
             if (level.PlayerColumn != 10)
             {
-                level.PlayerColumn = (byte) (level.PlayerColumn + 1);
+                level.PlayerColumn++;
             }
             else
             {
-                level.PlayerRow = (byte) (level.PlayerRow + 1);
+                level.PlayerRow++;
                 level.PlayerColumn = 1;
                 if (level.PlayerRow > level.PieceOffset)
                 {
-                    level.PieceOffset = (byte) (level.PieceOffset + 1);
+                    level.PieceOffset++;
                 }
             }
             if (level.Cells[level.PlayerRow - 1, level.PlayerColumn - 1] != 0)
@@ -282,16 +282,16 @@ namespace TheMaze
         {
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
-            string str = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\";
-            string path = "levels.udat";
-            if (File.Exists(str + path))
+            string directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\";
+            string fileName = "levels.udat";
+            if (File.Exists(directory + fileName))
             {
                 ScoreFile file = new ScoreFile();
                 file.Key = "ENCRYPTION_KEY_PLACEHOLDER";
-                if (file.Decrypt(str + path, str + "levels.xml"))
+                if (file.Decrypt(directory + fileName, directory + "levels.xml"))
                 {
-                    document.Load(str + "levels.xml");
-                    File.Delete(str + "levels.xml");
+                    document.Load(directory + "levels.xml");
+                    File.Delete(directory + "levels.xml");
                 }
                 else
                 {
@@ -325,15 +325,15 @@ namespace TheMaze
                 level.IsEnabled = Convert.ToBoolean(node.ChildNodes[3].InnerText);
                 level.IsComplete = Convert.ToBoolean(node.ChildNodes[4].InnerText);
                 level.Step = Convert.ToByte(node.ChildNodes[5].InnerText);
-                for (byte row = 0; row < 5; row = (byte) (row + 1))
+                for (byte row = 0; row < 5; row++)
                 {
                     string[] values = node.ChildNodes[6].ChildNodes[row].InnerText.Split(new char[] { ',' });
-                    for (byte column = 0; column < values.Length; column = (byte) (column + 1))
+                    for (byte column = 0; column < values.Length; column++)
                     {
                         level.Cells[row, column] = Convert.ToByte(values[column]);
                     }
                     values = node.ChildNodes[7].ChildNodes[row].InnerText.Split(new char[] { ',' });
-                    for (byte column = 0; column < values.Length; column = (byte) (column + 1))
+                    for (byte column = 0; column < values.Length; column++)
                     {
                         level.Scores[row, column] = Convert.ToInt32(values[column]);
                     }
@@ -366,9 +366,9 @@ namespace TheMaze
             byte column = 255;
             bool found = false;
             MazeLevel level = this.CurrentLevel;
-            for (byte index = 0; index < level.PieceOffset; index = (byte) (index + 1))
+            for (byte index = 0; index < level.PieceOffset; index++)
             {
-                for (byte position = 0; position < 10; position = (byte) (position + 1))
+                for (byte position = 0; position < 10; position++)
                 {
                     if (level.Cells[index, position] == 1)
                     {
@@ -427,15 +427,15 @@ namespace TheMaze
 
         public void SaveLevels()
         {
-            XmlWriterSettings settings = new XmlWriterSettings();
-            settings.Indent = true;
-            settings.NewLineOnAttributes = false;
+            XmlWriterSettings writerSettings = new XmlWriterSettings();
+            writerSettings.Indent = true;
+            writerSettings.NewLineOnAttributes = false;
             string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\";
             if (File.Exists(path + "levels.xml"))
             {
                 File.Delete(path + "levels.xml");
             }
-            XmlWriter writer = XmlWriter.Create(path + "levels.xml", settings);
+            XmlWriter writer = XmlWriter.Create(path + "levels.xml", writerSettings);
             writer.WriteStartDocument();
             writer.WriteStartElement("Level3D_Level");
             writer.WriteStartElement("Levels");
@@ -466,11 +466,11 @@ namespace TheMaze
                 writer.WriteEndElement();
 
                 writer.WriteStartElement("Position");
-                for (byte row = 0; row < 5; row = (byte) (row + 1))
+                for (byte row = 0; row < 5; row++)
                 {
                     writer.WriteStartElement("Row");
                     string str = "";
-                    for (byte column = 0; column < 9; column = (byte) (column + 1))
+                    for (byte column = 0; column < 9; column++)
                     {
                         str = str + level.Cells[row, column].ToString() + ",";
                     }
@@ -481,11 +481,11 @@ namespace TheMaze
                 writer.WriteEndElement();
 
                 writer.WriteStartElement("Moved");
-                for (byte row = 0; row < 5; row = (byte) (row + 1))
+                for (byte row = 0; row < 5; row++)
                 {
                     writer.WriteStartElement("Row");
                     string str = "";
-                    for (byte column = 0; column < 9; column = (byte) (column + 1))
+                    for (byte column = 0; column < 9; column++)
                     {
                         str = str + level.Scores[row, column].ToString() + ",";
                     }
@@ -581,13 +581,13 @@ namespace TheMaze
         {
             byte count = 0;
             MazeLevel level = this.CurrentLevel;
-            for (byte row = 0; row < level.PieceOffset; row = (byte) (row + 1))
+            for (byte row = 0; row < level.PieceOffset; row++)
             {
-                for (byte column = 0; column < 10; column = (byte) (column + 1))
+                for (byte column = 0; column < 10; column++)
                 {
                     if (level.Cells[row, column] == 0)
                     {
-                        count = (byte) (count + 1);
+                        count++;
                     }
                 }
             }
@@ -596,9 +596,9 @@ namespace TheMaze
 
         public void Redraw()
         {
-            MazeLevel item;
-            SizeF ef;
-            Rectangle rectangle2;
+            MazeLevel level;
+            SizeF size;
+            Rectangle titleRect;
             this.bufferGraphics.DrawImage(this.background, 0, 0);
             Rectangle textArea = this.settings.BodyRect;
             short left = (short) (textArea.Left + this.settings.StretchX);
@@ -610,16 +610,16 @@ namespace TheMaze
             }
             foreach (short index in this.visibleLevels)
             {
-                item = (MazeLevel) this.levels[index];
-                ef = this.bufferGraphics.MeasureString(item.Title, this.settings.LayoutFont);
-                rectangle2 = new Rectangle(left + ((int) ((width - ef.Width) * 0.5f)), top, (int) ef.Width, (int) ef.Height);
-                using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, brush, rectangle2);
-                top = (short) (top + rectangle2.Height + this.settings.StretchY);
+                level = (MazeLevel) this.levels[index];
+                size = this.bufferGraphics.MeasureString(level.Title, this.settings.LayoutFont);
+                titleRect = new Rectangle(left + ((int) ((width - size.Width) * 0.5f)), top, (int) size.Width, (int) size.Height);
+                using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(level.Title, this.settings.LayoutFont, brush, titleRect);
+                top = (short) (top + titleRect.Height + this.settings.StretchY);
             }
-            item = (MazeLevel) this.levels[this.currentIndex];
-            ef = this.bufferGraphics.MeasureString(item.Title, this.settings.LayoutFont);
-            rectangle2 = new Rectangle(left + ((int) ((width - ef.Width) * 0.5f)), this.settings.HeaderRect.Top, (int) ef.Width, (int) ef.Height);
-            using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(item.Title, this.settings.LayoutFont, brush, rectangle2);
+            level = (MazeLevel) this.levels[this.currentIndex];
+            size = this.bufferGraphics.MeasureString(level.Title, this.settings.LayoutFont);
+            titleRect = new Rectangle(left + ((int) ((width - size.Width) * 0.5f)), this.settings.HeaderRect.Top, (int) size.Width, (int) size.Height);
+            using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(level.Title, this.settings.LayoutFont, brush, titleRect);
             this.Invalidate();
         }
     }
