@@ -23,7 +23,7 @@ namespace TheMaze
 
 		private MazeSection resultPanel;
 
-		private MazeView keyboardView;
+		private MazeView pictureView;
 
 		private SelectionView selectionView;
 
@@ -214,9 +214,9 @@ namespace TheMaze
 						numberPanel.ApplyLayout();
 					}
 
-					if( this.keyboardView != null )
+					if( this.pictureView != null )
 					{
-						this.keyboardView.ResizeBuffer();
+						this.pictureView.ResizeBuffer();
 					}
 
 					if( this.colorScalePanel != null )
@@ -289,7 +289,7 @@ namespace TheMaze
 			else
 				if( menuRects[2].IntersectsWith(hit) )
 				{
-					this.SaveGame();
+					this.NewGame();
 				}
 				else
 					if( menuRects[3].IntersectsWith(hit) )
@@ -304,7 +304,7 @@ namespace TheMaze
 						else
 							if( menuRects[5].IntersectsWith(hit) )
 							{
-								this.ShowGame();
+								this.ShowLevels();
 							}
 							else
 								if( menuRects[6].IntersectsWith(hit) )
@@ -374,7 +374,7 @@ namespace TheMaze
 			}
 			else
 				if( this.game.IsAtRowStart() )
-					this.ShowKeyboard();
+					this.ShowPicture();
 				else
 					this.ShowNumberPanel();
 			Cursor.Current = Cursors.Default;
@@ -457,7 +457,7 @@ namespace TheMaze
 			}
 			else
 			{
-				this.ShowKeyboard();
+				this.ShowPicture();
 			}
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;			
@@ -498,7 +498,7 @@ namespace TheMaze
 			// -------------------------------------------------
 			if( this.game.IsAtRowStart() )
 			{
-				this.ShowKeyboard();
+				this.ShowPicture();
 			}
 			else
 			{
@@ -553,18 +553,18 @@ namespace TheMaze
 		}
 
 		/// <summary>
-		/// Handles the choice made on the keyboard view
+		/// Handles the choice made on the picture view
 		/// </summary>
-		private void OnKeyboardIndexChanged(object e, System.EventArgs p)
+		private void OnPictureIndexChanged(object e, System.EventArgs p)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 			// -------------------------------------------------
-			this.keyboardView.Visible = false;
+			this.pictureView.Visible = false;
 
-			this.Controls.Remove(this.keyboardView);
-			this.keyboardView.Dispose();
-			this.keyboardView = null;
+			this.Controls.Remove(this.pictureView);
+			this.pictureView.Dispose();
+			this.pictureView = null;
 			// -------------------------------------------------
 			switch( (short)e )
 			{
@@ -693,7 +693,7 @@ namespace TheMaze
 			this.selectionView.Dispose();
 			this.selectionView = null;
 			// -------------------------------------------------
-			this.ShowKeyboard();
+			this.ShowPicture();
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;						
 		}
@@ -752,22 +752,22 @@ namespace TheMaze
 		}
 
 		/// <summary>
-		/// Initializes the keyboard view and displays it
+		/// Initializes the picture view and displays it
 		/// </summary>
-		private void ShowKeyboard()
+		private void ShowPicture()
 		{
 			// -------------------------------------------------
-			this.keyboardView = new MazeView(this.game.CurrentLevel);
-			this.keyboardView.Location = new Point(0, 0);
-			this.keyboardView.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
-			this.keyboardView.UpdateLocation();
-			this.keyboardView.LoadImage();
-			this.keyboardView.ImageIndexChanged += new EventHandler(this.OnKeyboardIndexChanged);
-			this.Controls.Add(this.keyboardView);
-			this.keyboardView.BringToFront();
-			this.keyboardView.Visible = true;
-			this.keyboardView.DrawPicture();
-			this.keyboardView.Focus();
+			this.pictureView = new MazeView(this.game.CurrentLevel);
+			this.pictureView.Location = new Point(0, 0);
+			this.pictureView.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
+			this.pictureView.UpdateLocation();
+			this.pictureView.LoadImage();
+			this.pictureView.ImageIndexChanged += new EventHandler(this.OnPictureIndexChanged);
+			this.Controls.Add(this.pictureView);
+			this.pictureView.BringToFront();
+			this.pictureView.Visible = true;
+			this.pictureView.DrawPicture();
+			this.pictureView.Focus();
 			// -------------------------------------------------
 		}
 
@@ -845,9 +845,9 @@ namespace TheMaze
 		}
 
 		/// <summary>
-		/// Displays the state of the current game
+		/// Displays the levels list
 		/// </summary>
-		private void ShowGame()
+		private void ShowLevels()
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -905,7 +905,7 @@ namespace TheMaze
 		/// <summary>
 		/// Starts a new game unless the current one is complete
 		/// </summary>
-		private void SaveGame()
+		private void NewGame()
 		{
 			// -------------------------------------------------
 			if( this.game.CurrentLevel.IsComplete )
@@ -931,7 +931,7 @@ namespace TheMaze
 			this.game.FindPlayer();
 
 			if( this.game.CurrentLevel.IsComplete )
-				this.ShowKeyboard();
+				this.ShowPicture();
 			else
 				this.ShowNumberPanel();
 			// -------------------------------------------------

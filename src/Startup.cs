@@ -9,8 +9,8 @@ namespace TheMaze
 		[MTAThread]
 		private static void Main()
 		{
-			SplashForm extrasScreen	= new SplashForm();
-			extrasScreen.Show();
+			SplashForm splash	= new SplashForm();
+			splash.Show();
 			System.Windows.Forms.Application.DoEvents();
 
 			MainForm mainMenu						= new MainForm();

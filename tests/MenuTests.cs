@@ -29,7 +29,7 @@ namespace TheMaze.Tests
 			Assert.False(loader.Visible);
 
 			// the first world's picture, its second picture, then the map again
-			MazeView picture = TestUi.Get<MazeView>(form, "keyboardView");
+			MazeView picture = TestUi.Get<MazeView>(form, "pictureView");
 			TestUi.Tap(picture, new Rectangle(120, 160, 1, 1));
 			TestUi.Tap(picture, new Rectangle(120, 160, 1, 1));
 			Assert.True(loader.Visible);

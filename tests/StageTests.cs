@@ -98,10 +98,10 @@ namespace TheMaze.Tests
 			TestUi.WalkToExit(TestUi.Get<NumberPanel>(form, "numberPanel"));
 			TestUi.TapResult(form, 0);
 
-			MazeView picture = TestUi.Get<MazeView>(form, "keyboardView");
+			MazeView picture = TestUi.Get<MazeView>(form, "pictureView");
 			Assert.Equal(2, TestUi.Get<byte>(picture, "imageIndex"));
 			TestUi.Tap(picture, new Rectangle(120, 160, 1, 1));
-			Assert.Null(TestUi.Get<MazeView>(form, "keyboardView"));
+			Assert.Null(TestUi.Get<MazeView>(form, "pictureView"));
 			Assert.NotNull(TestUi.Get<NumberPanel>(form, "numberPanel"));
 			Assert.Equal(2, level.PlayerRow);
 			form.Close();
@@ -123,7 +123,7 @@ namespace TheMaze.Tests
 			TestUi.Tap(selection, new Rectangle(1, 1, 1, 1));
 			Assert.Equal(2, level.Step);
 
-			MazeView picture = TestUi.Get<MazeView>(form, "keyboardView");
+			MazeView picture = TestUi.Get<MazeView>(form, "pictureView");
 			TestUi.Tap(picture, new Rectangle(120, 160, 1, 1));
 			Assert.Equal(2, TestUi.Get<MazeSection>(form, "resultPanel").ViewMode);
 			TestUi.TapResult(form, 1);
