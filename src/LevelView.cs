@@ -101,7 +101,7 @@ namespace TheMaze{
 			face.LoadConfirmRects();
 			
 			//resize to cover face and subtract the controls border
-			this.Size = new Size((int)face.ScreenWidth, (int)face.ScreenHeight);
+			this.Size = new Size(face.ScreenWidth, face.ScreenHeight);
 			
 			//return the starting position
 			levelOrigin = face.WindowLocation;
@@ -121,7 +121,7 @@ namespace TheMaze{
 				//seems like a good place to reclaim some memory
 				System.GC.Collect();
 				//create a new bitmap and recreate the graphics surface for the new level
-				bufferBitmap = new Bitmap((int)face.ScreenWidth, (int)face.ScreenHeight);
+				bufferBitmap = new Bitmap(face.ScreenWidth, face.ScreenHeight);
 				bufferGraphics = Graphics.FromImage(bufferBitmap);
 				//clear the bitmap to the background color
 				bufferGraphics.Clear(Color.FromArgb(252, 220, 99));

@@ -28,7 +28,7 @@ namespace TheMaze
         private System.Drawing.Bitmap canvas;
         private System.Drawing.Bitmap texture;
         private System.Drawing.Graphics canvasGraphics;
-        private NumberEventArgs owner;
+        private NumberEventArgs stageResult;
 
         /// <summary>
         /// Creates a new instance of the <see cref="TheMaze.MazeSection"/> class.
@@ -42,10 +42,10 @@ namespace TheMaze
         /// <summary>
         /// Creates a new instance of the <see cref="TheMaze.MazeSection"/> class.
         /// </summary>
-        /// <param name="form">reference to the <see cref="TheMaze.NumberEventArgs"/> form.</param>
-        public MazeSection(NumberEventArgs form) : this()
+        /// <param name="result">the stage's <see cref="TheMaze.NumberEventArgs"/> result.</param>
+        public MazeSection(NumberEventArgs result) : this()
         {
-            owner = form;
+            stageResult = result;
         }//CONSTRUCTOR
 
         /// <summary>
@@ -273,10 +273,10 @@ namespace TheMaze
                 case 0:
                     break;
                 case 1:
-                    canvasGraphics.DrawString(owner.Steps.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[0]);
-                    canvasGraphics.DrawString(owner.Shortest.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[1]);
-                    canvasGraphics.DrawString(owner.Seconds.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[2]);
-                    canvasGraphics.DrawString(owner.Value.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[3]);
+                    canvasGraphics.DrawString(stageResult.Steps.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[0]);
+                    canvasGraphics.DrawString(stageResult.Shortest.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[1]);
+                    canvasGraphics.DrawString(stageResult.Seconds.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[2]);
+                    canvasGraphics.DrawString(stageResult.Value.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[3]);
                     break;
             }
             this.Invalidate();

@@ -26,11 +26,11 @@ namespace TheMaze
   screen = new ScreenLayout();
   }
 
-	public MazeView(MazeLevel pl) : this()
+	public MazeView(MazeLevel level) : this()
 	{
-	if(pl.IsEnabled) { imageIndex = 0; pl.IsEnabled = false; return; }
-	if(pl.IsComplete) { imageIndex = 6; return; }
-	imageIndex = pl.PieceOffset;
+	if(level.IsEnabled) { imageIndex = 0; level.IsEnabled = false; return; }
+	if(level.IsComplete) { imageIndex = 6; return; }
+	imageIndex = level.PieceOffset;
 	imageShown = false;
 	}
 	#endregion	Constructor
@@ -121,14 +121,14 @@ namespace TheMaze
 	public void ResizeBuffer()
 	{
 	screen.Refresh();
-	this.Size = new System.Drawing.Size((int)screen.ScreenWidth, (int)screen.ScreenHeight);
+	this.Size = new System.Drawing.Size(screen.ScreenWidth, screen.ScreenHeight);
 	imageLocation = screen.WindowLocation;
  	try
  	{
  	if(bufferGraphics != null) { bufferGraphics.Dispose(); }
     if(buffer != null) { buffer.Dispose(); }
     System.GC.Collect();
-    buffer = new Bitmap((int)screen.ScreenWidth,(int)screen.ScreenHeight);
+    buffer = new Bitmap(screen.ScreenWidth,screen.ScreenHeight);
     bufferGraphics = Graphics.FromImage(buffer); bufferGraphics.Clear(Color.FromArgb(252, 220, 99));
     if(this.Visible) { DrawPicture(); }
  	}

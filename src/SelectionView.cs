@@ -181,7 +181,7 @@ namespace TheMaze
 		public void Resize()
 		{
 			Initialize();
-			this.Size	= new System.Drawing.Size((int) m_Puzzle.ScreenWidth, (int) m_Puzzle.ScreenHeight);
+			this.Size	= new System.Drawing.Size(m_Puzzle.ScreenWidth, m_Puzzle.ScreenHeight);
 			try
 			{
 				if (m_DrawingArea != null)
@@ -193,7 +193,7 @@ namespace TheMaze
 					m_DrawingCanvas.Dispose();
 				}
 				System.GC.Collect();
-				m_DrawingCanvas		= new Bitmap((int) m_Puzzle.ScreenWidth, (int) m_Puzzle.ScreenHeight);
+				m_DrawingCanvas		= new Bitmap(m_Puzzle.ScreenWidth, m_Puzzle.ScreenHeight);
 				m_DrawingArea		= Graphics.FromImage(m_DrawingCanvas);
 				m_DrawingArea.Clear(Color.FromArgb(252, 220, 99));
 				if (this.Visible)
