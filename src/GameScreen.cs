@@ -66,9 +66,9 @@ namespace TheMaze
 		private bool m_Won;
 
 		/// <summary>
-		/// Represents the information about the map being used to play the game.
+		/// The screen layout of the editor.
 		/// </summary>
-		private ScreenLayout m_Map;
+		private ScreenLayout m_Layout;
 
 		/// <summary>
 		/// EventHandler which is raised when the game has ended.
@@ -150,12 +150,12 @@ namespace TheMaze
 			m_Letters[37]		=	"E";
 			m_Letters[38]		=	"E";
 
-			m_Map						= new ScreenLayout();
-			m_Map.LoadSelectionRects();
+			m_Layout						= new ScreenLayout();
+			m_Layout.LoadSelectionRects();
 
 			m_DecisionUnits				= new Rectangle[2];
-			m_DecisionUnits[0]			= m_Map.HeaderRect;
-			m_DecisionUnits[1]			= m_Map.BodyRect;
+			m_DecisionUnits[0]			= m_Layout.HeaderRect;
+			m_DecisionUnits[1]			= m_Layout.BodyRect;
 		}
 
 		/// <summary>
@@ -242,7 +242,7 @@ namespace TheMaze
 				}
 			}
 
-			boardLocation	= m_Map.UpperSideRect;
+			boardLocation	= m_Layout.UpperSideRect;
 			topCoordinate	= (short) boardLocation.Top;
 			leftCoordinate	= (short) boardLocation.Left;
 			blockWidth		= (short) boardLocation.Width;
@@ -360,18 +360,18 @@ namespace TheMaze
 			m_DrawingArea.Clear(Color.White);
 			m_DrawingArea.DrawImage(m_BackgroundBitmap, 0, 0);
 
-			startX				= (short) (m_Map.LowerSideRect.Left + m_Map.StretchX);
-			startY				= (short) m_Map.LowerSideRect.Top;
-			backgroundWidth		= (short) (m_Map.LowerSideRect.Width - (m_Map.StretchX * 2));
-			backgroundHeight	= (short) m_Map.LowerSideRect.Height;
+			startX				= (short) (m_Layout.LowerSideRect.Left + m_Layout.StretchX);
+			startY				= (short) m_Layout.LowerSideRect.Top;
+			backgroundWidth		= (short) (m_Layout.LowerSideRect.Width - (m_Layout.StretchX * 2));
+			backgroundHeight	= (short) m_Layout.LowerSideRect.Height;
 
 			for(byte block = 0;block < m_WordLength;block++)
 			{
-				letterSize		= m_DrawingArea.MeasureString(m_CandidateWord[block].ToString(), m_Map.LayoutFont);
+				letterSize		= m_DrawingArea.MeasureString(m_CandidateWord[block].ToString(), m_Layout.LayoutFont);
 				letterRectangle	= new Rectangle(startX + (int) ((backgroundWidth - letterSize.Width) * 0.5f), startY + (int) ((backgroundHeight - letterSize.Height) * 0.5f), (int) letterSize.Width, (int) letterSize.Height);
 				using (Brush brush = new SolidBrush(Color.Black))
-					m_DrawingArea.DrawString(m_CandidateWord[block].ToString(), m_Map.LayoutFont, brush, letterRectangle);
-				startX		= (short) (startX + m_Map.LowerSideRect.Width);
+					m_DrawingArea.DrawString(m_CandidateWord[block].ToString(), m_Layout.LayoutFont, brush, letterRectangle);
+				startX		= (short) (startX + m_Layout.LowerSideRect.Width);
 			}
 
 			Invalidate();

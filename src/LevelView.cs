@@ -13,14 +13,14 @@ namespace TheMaze{
 		//background image
 		Bitmap  levelImage =null;
 		Point  levelOrigin=new Point(0,0);
-		//face of level
-		  ScreenLayout face;
+		//screen layout
+		  ScreenLayout layout;
 
 		public event EventHandler  HouseClick;
 
        public LevelView()
 		{
-			face = new  ScreenLayout();
+			layout = new  ScreenLayout();
 		}
 
 		/// <summary>
@@ -43,7 +43,7 @@ namespace TheMaze{
         protected override void OnMouseDown(MouseEventArgs e)
 		{
 			//detect parent house hit
-            Rectangle  houseRect = face.InfoButtonRect;
+            Rectangle  houseRect = layout.InfoButtonRect;
 			houseRect.Offset(levelOrigin.X, levelOrigin.Y);
 			if(houseRect.IntersectsWith(new  Rectangle(e.X,e.Y,1,1)))
 			{
@@ -66,7 +66,7 @@ namespace TheMaze{
 				ResourceManager  resources = new ResourceManager("TheMaze.Resources.Images", Assembly.GetExecutingAssembly());
 				//Reads the level background image from the resources
 				//using a ResourceManager
-				levelImage = new Bitmap((Image)resources.GetObject("_Level" + face.WindowSize.Width + "x" + face.WindowSize.Height));
+				levelImage = new Bitmap((Image)resources.GetObject("_Level" + layout.WindowSize.Width + "x" + layout.WindowSize.Height));
 				//create an offscreen bitmap for double buffering
 				bufferBitmap = new Bitmap(this.Width, this.Height);
 				//hook up a GDI surface to the bitmap...
@@ -84,27 +84,27 @@ namespace TheMaze{
 		//reset the level position
         public void ResetPosition()
 		{
-			//compute the dimensions of the face
-			face.Refresh();
+			//compute the dimensions of the layout
+			layout.Refresh();
 			//grab the players start position
-			face.LoadConfirmRects();
+			layout.LoadConfirmRects();
 			//return the starting position
-			levelOrigin = face.WindowLocation;
+			levelOrigin = layout.WindowLocation;
 		}
 		//initialize with a new level
         public void InitLevel()
 		{
-			//compute the dimensions of the face
-			face.Refresh();
+			//compute the dimensions of the layout
+			layout.Refresh();
 			
 			//grab the players start position
-			face.LoadConfirmRects();
+			layout.LoadConfirmRects();
 			
-			//resize to cover face and subtract the controls border
-			this.Size = new Size(face.ScreenWidth, face.ScreenHeight);
+			//resize to cover layout and subtract the controls border
+			this.Size = new Size(layout.ScreenWidth, layout.ScreenHeight);
 			
 			//return the starting position
-			levelOrigin = face.WindowLocation;
+			levelOrigin = layout.WindowLocation;
 
 
             try
@@ -121,7 +121,7 @@ namespace TheMaze{
 				//seems like a good place to reclaim some memory
 				System.GC.Collect();
 				//create a new bitmap and recreate the graphics surface for the new level
-				bufferBitmap = new Bitmap(face.ScreenWidth, face.ScreenHeight);
+				bufferBitmap = new Bitmap(layout.ScreenWidth, layout.ScreenHeight);
 				bufferGraphics = Graphics.FromImage(bufferBitmap);
 				//clear the bitmap to the background color
 				bufferGraphics.Clear(Color.FromArgb(252, 220, 99));

@@ -14,7 +14,7 @@ namespace TheMaze
     /// </summary>
     public class MazeSection : System.Windows.Forms.UserControl
     {
-        private ScreenLayout section;
+        private ScreenLayout layout;
         /// <summary>
         /// Current position of <see cref="TheMaze.ScreenLayout"/>
         /// </summary>
@@ -35,8 +35,8 @@ namespace TheMaze
         /// </summary>
         public MazeSection()
         {
-            section = new ScreenLayout();
-            section.LoadOptionRects();
+            layout = new ScreenLayout();
+            layout.LoadOptionRects();
         }//CONSTRUCTOR
 
         /// <summary>
@@ -133,20 +133,20 @@ namespace TheMaze
                 if (ViewMode == 0)
                 {
                     using (System.Drawing.Image image = (System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSG" + 
-                                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height))
+                                                                                                    layout.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + layout.WindowSize.Height))
                         texture = new System.Drawing.Bitmap(image);
                 
                 }
                 else if (ViewMode == 1)
                 {
                     using (System.Drawing.Image image = (System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceStraightGSD" +
-                                                                                    section.WindowSize.Width + "TheMaze.Resources.ResourceHight" + section.WindowSize.Height))
+                                                                                    layout.WindowSize.Width + "TheMaze.Resources.ResourceHight" + layout.WindowSize.Height))
                         texture = new System.Drawing.Bitmap(image);
                 
                 }
                 else
                 {
-                    using (System.Drawing.Image image = (System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceGSR" + section.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + section.WindowSize.Height))
+                    using (System.Drawing.Image image = (System.Drawing.Image)resources.GetObject("TheMaze.Resources.ResourceGSR" + layout.WindowSize.Width + "TheMaze.Resources.ResourceLenth" + layout.WindowSize.Height))
                         texture = new System.Drawing.Bitmap(image);
                 
                 }//GATES PAINTING CREATED
@@ -174,12 +174,12 @@ namespace TheMaze
         /// </summary>
         public void MoveControls()
         {  
-            section.Refresh();
-            section.LoadOptionRects();
+            layout.Refresh();
+            layout.LoadOptionRects();
 
-            Origin = section.WindowLocation;
-            cells = section.ButtonRects;
-            gates = section.OptionRects;
+            Origin = layout.WindowLocation;
+            cells = layout.ButtonRects;
+            gates = layout.OptionRects;
 
             int i = 0;
 
@@ -206,15 +206,15 @@ namespace TheMaze
         /// </summary>
         public void Redraw()
         {
-            section.Refresh();
+            layout.Refresh();
 
-            this.Size = new System.Drawing.Size(section.ScreenWidth, section.ScreenHeight);
+            this.Size = new System.Drawing.Size(layout.ScreenWidth, layout.ScreenHeight);
 
-            section.LoadOptionRects();
+            layout.LoadOptionRects();
 
-            Origin = section.WindowLocation;
-            cells = section.ButtonRects;
-            gates = section.OptionRects;
+            Origin = layout.WindowLocation;
+            cells = layout.ButtonRects;
+            gates = layout.OptionRects;
 
             int i = 0;
 
@@ -244,7 +244,7 @@ namespace TheMaze
 
                 System.GC.Collect();
 
-                canvas = new System.Drawing.Bitmap(section.ScreenWidth, section.ScreenHeight);
+                canvas = new System.Drawing.Bitmap(layout.ScreenWidth, layout.ScreenHeight);
                 canvasGraphics = System.Drawing.Graphics.FromImage(canvas);
                 canvasGraphics.Clear(System.Drawing.Color.FromArgb(252, 220, 99));
 
@@ -273,10 +273,10 @@ namespace TheMaze
                 case 0:
                     break;
                 case 1:
-                    canvasGraphics.DrawString(stageResult.Steps.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[0]);
-                    canvasGraphics.DrawString(stageResult.Shortest.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[1]);
-                    canvasGraphics.DrawString(stageResult.Seconds.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[2]);
-                    canvasGraphics.DrawString(stageResult.Value.ToString(), section.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[3]);
+                    canvasGraphics.DrawString(stageResult.Steps.ToString(), layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[0]);
+                    canvasGraphics.DrawString(stageResult.Shortest.ToString(), layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[1]);
+                    canvasGraphics.DrawString(stageResult.Seconds.ToString(), layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[2]);
+                    canvasGraphics.DrawString(stageResult.Value.ToString(), layout.LayoutFont, new System.Drawing.SolidBrush(System.Drawing.Color.Green), gates[3]);
                     break;
             }
             this.Invalidate();

@@ -24,7 +24,7 @@ namespace TheMaze
         private GameScreen editor;
         private short selectedIndex = -1;
         private Bitmap buffer;
-        private ScreenLayout settings;
+        private ScreenLayout layout;
         private EventHandler finished;
 
         public event EventHandler Finished
@@ -51,13 +51,13 @@ namespace TheMaze
 
         public MazeView3()
         {
-            this.settings = new ScreenLayout();
-            this.settings.LoadLevelRects();
+            this.layout = new ScreenLayout();
+            this.layout.LoadLevelRects();
             this.buttons = new Rectangle[4];
-            this.buttons[0] = this.settings.FigureMiddle;
-            this.buttons[1] = this.settings.SixthRect;
-            this.buttons[2] = this.settings.SeventhRect;
-            this.buttons[3] = this.settings.EighthRect;
+            this.buttons[0] = this.layout.FigureMiddle;
+            this.buttons[1] = this.layout.SixthRect;
+            this.buttons[2] = this.layout.SeventhRect;
+            this.buttons[3] = this.layout.EighthRect;
         }
 
         protected override void Dispose(bool disposing)
@@ -88,7 +88,7 @@ namespace TheMaze
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            Rectangle scrollArea = this.settings.UpperSideRect;
+            Rectangle scrollArea = this.layout.UpperSideRect;
             if ((scrollArea.Left <= e.X) && (e.X < (scrollArea.Left + scrollArea.Width)))
             {
                 if ((scrollArea.Top <= e.Y) && (e.Y < (scrollArea.Top + scrollArea.Height)))
@@ -122,18 +122,18 @@ namespace TheMaze
                 return;
             }
 
-            Rectangle textArea = this.settings.BodyRect;
-            if (((textArea.Left + this.settings.StretchX) <= e.X)
-                && (e.X < (textArea.Left + textArea.Width + this.settings.StretchX))
-                && ((textArea.Top + this.settings.StretchX) <= e.Y)
-                && (e.Y < (textArea.Top + textArea.Height + this.settings.StretchX)))
+            Rectangle textArea = this.layout.BodyRect;
+            if (((textArea.Left + this.layout.StretchX) <= e.X)
+                && (e.X < (textArea.Left + textArea.Width + this.layout.StretchX))
+                && ((textArea.Top + this.layout.StretchX) <= e.Y)
+                && (e.Y < (textArea.Top + textArea.Height + this.layout.StretchX)))
             {
-                short top = (short) (textArea.Top + this.settings.StretchX);
+                short top = (short) (textArea.Top + this.layout.StretchX);
                 foreach (short index in this.visibleLevels)
                 {
                     MazeLevel level = (MazeLevel) this.levels[index];
-                    SizeF size = this.bufferGraphics.MeasureString(level.Title, this.settings.LayoutFont);
-                    Rectangle rect = new Rectangle(textArea.Left + this.settings.StretchX, top, textArea.Width - this.settings.StretchX, (int) size.Height);
+                    SizeF size = this.bufferGraphics.MeasureString(level.Title, this.layout.LayoutFont);
+                    Rectangle rect = new Rectangle(textArea.Left + this.layout.StretchX, top, textArea.Width - this.layout.StretchX, (int) size.Height);
                     if (rect.IntersectsWith(new Rectangle(e.X, e.Y, 1, 1)))
                     {
                         this.selectionRect = rect;
@@ -148,7 +148,7 @@ namespace TheMaze
                         this.Redraw();
                         return;
                     }
-                    top = (short) (top + rect.Height + this.settings.StretchY);
+                    top = (short) (top + rect.Height + this.layout.StretchY);
                 }
                 return;
             }
@@ -600,10 +600,10 @@ namespace TheMaze
             SizeF size;
             Rectangle titleRect;
             this.bufferGraphics.DrawImage(this.background, 0, 0);
-            Rectangle textArea = this.settings.BodyRect;
-            short left = (short) (textArea.Left + this.settings.StretchX);
-            short top = (short) (textArea.Top + this.settings.StretchX);
-            short width = (short) this.settings.BodyRect.Width;
+            Rectangle textArea = this.layout.BodyRect;
+            short left = (short) (textArea.Left + this.layout.StretchX);
+            short top = (short) (textArea.Top + this.layout.StretchX);
+            short width = (short) this.layout.BodyRect.Width;
             if (this.selectedIndex != -1)
             {
                 using (Brush brush = new SolidBrush(Color.YellowGreen)) this.bufferGraphics.FillRectangle(brush, this.selectionRect);
@@ -611,15 +611,15 @@ namespace TheMaze
             foreach (short index in this.visibleLevels)
             {
                 level = (MazeLevel) this.levels[index];
-                size = this.bufferGraphics.MeasureString(level.Title, this.settings.LayoutFont);
+                size = this.bufferGraphics.MeasureString(level.Title, this.layout.LayoutFont);
                 titleRect = new Rectangle(left + ((int) ((width - size.Width) * 0.5f)), top, (int) size.Width, (int) size.Height);
-                using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(level.Title, this.settings.LayoutFont, brush, titleRect);
-                top = (short) (top + titleRect.Height + this.settings.StretchY);
+                using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(level.Title, this.layout.LayoutFont, brush, titleRect);
+                top = (short) (top + titleRect.Height + this.layout.StretchY);
             }
             level = (MazeLevel) this.levels[this.currentIndex];
-            size = this.bufferGraphics.MeasureString(level.Title, this.settings.LayoutFont);
-            titleRect = new Rectangle(left + ((int) ((width - size.Width) * 0.5f)), this.settings.HeaderRect.Top, (int) size.Width, (int) size.Height);
-            using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(level.Title, this.settings.LayoutFont, brush, titleRect);
+            size = this.bufferGraphics.MeasureString(level.Title, this.layout.LayoutFont);
+            titleRect = new Rectangle(left + ((int) ((width - size.Width) * 0.5f)), this.layout.HeaderRect.Top, (int) size.Width, (int) size.Height);
+            using (Brush brush = new SolidBrush(Color.Black)) this.bufferGraphics.DrawString(level.Title, this.layout.LayoutFont, brush, titleRect);
             this.Invalidate();
         }
     }

@@ -28,9 +28,9 @@ namespace TheMaze
 		private Graphics m_DrawingArea;
 
 		/// <summary>
-		/// Information on the current puzzle.
+		/// The screen layout of the selection.
 		/// </summary>
-		private ScreenLayout	m_Puzzle;
+		private ScreenLayout	m_Layout;
 
 		/// <summary>
 		/// Locations of the selectable areas.
@@ -57,7 +57,7 @@ namespace TheMaze
 		/// </summary>
 		public SelectionView()
 		{
-			m_Puzzle			= new ScreenLayout();
+			m_Layout			= new ScreenLayout();
 		}
 		
 		/// <summary>
@@ -144,7 +144,7 @@ namespace TheMaze
 			try
 			{
 				resources = new ResourceManager("The_Maze_Resources", Assembly.GetExecutingAssembly());
-				using (System.Drawing.Image image = (System.Drawing.Image) resources.GetObject("maze_bonusgameImage" + m_Puzzle.WindowSize.Width + "by" + m_Puzzle.WindowSize.Height))
+				using (System.Drawing.Image image = (System.Drawing.Image) resources.GetObject("maze_bonusgameImage" + m_Layout.WindowSize.Width + "by" + m_Layout.WindowSize.Height))
 					m_BackgroundBitmap	= new Bitmap(image);
 				m_DrawingCanvas		= new Bitmap(this.Width, this.Height);
 				m_DrawingArea			= Graphics.FromImage(m_DrawingCanvas);
@@ -165,10 +165,10 @@ namespace TheMaze
 		/// </summary>
 		public void Initialize()
 		{
-			m_Puzzle.Refresh();
-			m_Puzzle.LoadScoreRects();
-			m_CursorLocation		= m_Puzzle.WindowLocation;
-			m_PieceGridLocations	= m_Puzzle.ScoreRects;
+			m_Layout.Refresh();
+			m_Layout.LoadScoreRects();
+			m_CursorLocation		= m_Layout.WindowLocation;
+			m_PieceGridLocations	= m_Layout.ScoreRects;
 			for(byte piece = 0;piece < m_PieceGridLocations.Length;piece++)
 			{
 				m_PieceGridLocations[piece].Offset(m_CursorLocation.X, m_CursorLocation.Y);
@@ -181,7 +181,7 @@ namespace TheMaze
 		public void Resize()
 		{
 			Initialize();
-			this.Size	= new System.Drawing.Size(m_Puzzle.ScreenWidth, m_Puzzle.ScreenHeight);
+			this.Size	= new System.Drawing.Size(m_Layout.ScreenWidth, m_Layout.ScreenHeight);
 			try
 			{
 				if (m_DrawingArea != null)
@@ -193,7 +193,7 @@ namespace TheMaze
 					m_DrawingCanvas.Dispose();
 				}
 				System.GC.Collect();
-				m_DrawingCanvas		= new Bitmap(m_Puzzle.ScreenWidth, m_Puzzle.ScreenHeight);
+				m_DrawingCanvas		= new Bitmap(m_Layout.ScreenWidth, m_Layout.ScreenHeight);
 				m_DrawingArea		= Graphics.FromImage(m_DrawingCanvas);
 				m_DrawingArea.Clear(Color.FromArgb(252, 220, 99));
 				if (this.Visible)
