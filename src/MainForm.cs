@@ -177,7 +177,7 @@ namespace TheMaze
 		/// <summary>
 		/// Adjusts the layout of all views after the window was resized
 		/// </summary>
-		private void OnFormResize(object e, System.EventArgs p)
+		private void OnFormResize(object sender, System.EventArgs e)
 		{
 			if( this.layout != null )
 			{
@@ -245,7 +245,7 @@ namespace TheMaze
 		/// <summary>
 		/// Saves the game state and the scores on closing
 		/// </summary>
-		private void OnFormClosing(object e, System.ComponentModel.CancelEventArgs p)
+		private void OnFormClosing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			if( this.game != null )
 			{
@@ -267,20 +267,20 @@ namespace TheMaze
 		/// <summary>
 		/// General paint handler for the Panel1 - used for most pictures
 		/// </summary>
-		private void OnPanelPaint(object e, System.Windows.Forms.PaintEventArgs p)
+		private void OnPanelPaint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			// -------------------------------------------------
-			p.Graphics.DrawImage(this.canvas, 0, 0);
+			e.Graphics.DrawImage(this.canvas, 0, 0);
 			// -------------------------------------------------
 		}
 
 		/// <summary>
 		/// Mouse down handler for the Panel1 - used for the pictures location
 		/// </summary>
-		private void OnPanelMouseDown(object e, System.Windows.Forms.MouseEventArgs p)
+		private void OnPanelMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			// -------------------------------------------------
-			Rectangle hit = new Rectangle(p.X, p.Y, 1, 1);
+			Rectangle hit = new Rectangle(e.X, e.Y, 1, 1);
 			// -------------------------------------------------
 			if( menuRects[1].IntersectsWith(hit) )
 			{
@@ -326,7 +326,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles the canceling or completing of an old game
 		/// </summary>
-		private void OnGameFinished(object e, System.EventArgs p)
+		private void OnGameFinished(object sender, System.EventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			this.game.Visible = false;
@@ -342,7 +342,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles cancellation of the game load procedure
 		/// </summary>
-		private void OnLoadQuit(object e, System.EventArgs p)
+		private void OnLoadQuit(object sender, System.EventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			loader.Visible = false;
@@ -357,7 +357,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles completion of the game load procedure
 		/// </summary>
-		private void OnLoadPositionChanged(object e, System.EventArgs p)
+		private void OnLoadPositionChanged(object sender, System.EventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			loader.Visible = false;
@@ -383,7 +383,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles skipping of the number panel
 		/// </summary>
-		private void OnNumberSkipped(object e, System.EventArgs p)
+		private void OnNumberSkipped(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -414,7 +414,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles a number chosen on the number panel
 		/// </summary>
-		private void OnNumberChosen(object e, System.EventArgs p)
+		private void OnNumberChosen(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -425,7 +425,7 @@ namespace TheMaze
 			this.numberPanel.Dispose();
 			this.numberPanel = null;
 			// -------------------------------------------------
-			this.game.SetCellValue(((NumberEventArgs)e).Value);
+			this.game.SetCellValue(((NumberEventArgs)sender).Value);
 			this.scoreView.InsertScore(this.game.CurrentLevel);
 			// -------------------------------------------------
 			if( !restricted &&
@@ -438,7 +438,7 @@ namespace TheMaze
 			}
 			// -------------------------------------------------
 			bool solved = this.game.Advance();
-			this.resultPanel = new MazeSection((NumberEventArgs)e);
+			this.resultPanel = new MazeSection((NumberEventArgs)sender);
 
 			if( solved )
 			{
@@ -466,7 +466,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles the cancellation of the result panel
 		/// </summary>
-		private void OnResultCancelled(object e, System.EventArgs p)
+		private void OnResultCancelled(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -485,7 +485,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles a retry request of the result panel
 		/// </summary>
-		private void OnResultRetry(object e, System.EventArgs p)
+		private void OnResultRetry(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -511,7 +511,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles the final come back from the result panel
 		/// </summary>
-		private void OnResultMoved(object e, System.EventArgs p)
+		private void OnResultMoved(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -533,7 +533,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles the reset of the number panel
 		/// </summary>
-		private void OnNumberReset(object e, System.EventArgs p)
+		private void OnNumberReset(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -555,7 +555,7 @@ namespace TheMaze
 		/// <summary>
 		/// Handles the choice made on the picture view
 		/// </summary>
-		private void OnPictureIndexChanged(object e, System.EventArgs p)
+		private void OnPictureIndexChanged(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -566,7 +566,7 @@ namespace TheMaze
 			this.pictureView.Dispose();
 			this.pictureView = null;
 			// -------------------------------------------------
-			switch( (short)e )
+			switch( (short)sender )
 			{
 				case 0:
 					this.loader.LoadImages();
@@ -603,7 +603,7 @@ namespace TheMaze
 		/// <summary>
 		/// Returns from the color scale picture to the menu
 		/// </summary>
-		private void OnColorScaleClosed(object e, System.EventArgs p)
+		private void OnColorScaleClosed(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -624,7 +624,7 @@ namespace TheMaze
 		/// <summary>
 		/// Event handler to close the scores view
 		/// </summary>
-		private void OnScoresClosed(object e, System.EventArgs p)
+		private void OnScoresClosed(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -680,7 +680,7 @@ namespace TheMaze
 		/// <summary>
 		/// Event handler for the choice made on the selection view
 		/// </summary>
-		private void OnSelectionMissed(object e, System.EventArgs p)
+		private void OnSelectionMissed(object sender, System.EventArgs e)
 		{
 			// -------------------------------------------------
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;

@@ -92,7 +92,7 @@ namespace TheMaze
 	#endregion Public Methods
 
 	#region Private Methods
-	private void OnFormResize(Object e, EventArgs p)
+	private void OnFormResize(Object sender, EventArgs e)
 	{
     if(screen == null) { return; }
     screen.Refresh();
@@ -102,12 +102,12 @@ namespace TheMaze
     dotsLabel.Location = new Point(titleLabel.Location.X + titleLabel.Width,top);
 	}
 
-  private void OnCloseTimerTick(Object e, EventArgs p)
+  private void OnCloseTimerTick(Object sender, EventArgs e)
   {
   Close();
   } 
 
-  private void OnDotsTimerTick(Object e, EventArgs p)
+  private void OnDotsTimerTick(Object sender, EventArgs e)
   {
   string dots = "";
   for (byte count = 0 ; count < dotCount ; count++ ) { dots +="."; }
