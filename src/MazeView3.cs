@@ -55,9 +55,9 @@ namespace TheMaze
             this.layout.LoadLevelRects();
             this.buttons = new Rectangle[4];
             this.buttons[0] = this.layout.FigureMiddle;
-            this.buttons[1] = this.layout.SixthRect;
-            this.buttons[2] = this.layout.SeventhRect;
-            this.buttons[3] = this.layout.EighthRect;
+            this.buttons[1] = this.layout.EditorButtonRect;
+            this.buttons[2] = this.layout.DeleteButtonRect;
+            this.buttons[3] = this.layout.CloseButtonRect;
         }
 
         protected override void Dispose(bool disposing)

@@ -172,17 +172,20 @@ namespace TheMaze
             get { return (Rectangle)rects[4]; }
         }
 
-        public Rectangle SixthRect
+        // Level screen editor button
+        public Rectangle EditorButtonRect
         {
             get { return (Rectangle)rects[5]; }
         }
 
-        public Rectangle SeventhRect
+        // Level screen delete button
+        public Rectangle DeleteButtonRect
         {
             get { return (Rectangle)rects[6]; }
         }
 
-        public Rectangle EighthRect
+        // Level screen close button
+        public Rectangle CloseButtonRect
         {
             get { return (Rectangle)rects[7]; }
         }

@@ -79,7 +79,7 @@ namespace TheMaze.Tests
 			Assert.Equal("Green Hedges", game.CurrentLevel.Title);
 
 			// a new level spelled on the editor's letter board
-			TestUi.Tap(game, layout.SixthRect);
+			TestUi.Tap(game, layout.EditorButtonRect);
 			GameScreen editor = TestUi.Get<GameScreen>(game, "editor");
 			ScreenLayout board = new ScreenLayout();
 			board.LoadSelectionRects();
@@ -92,11 +92,11 @@ namespace TheMaze.Tests
 			Rectangle fourth = second;
 			fourth.Offset(0, 2 * (line + layout.StretchY));
 			TestUi.Tap(game, fourth);
-			TestUi.Tap(game, layout.SeventhRect);
+			TestUi.Tap(game, layout.DeleteButtonRect);
 			Assert.Equal(3, TestUi.Get<System.Collections.ArrayList>(game, "levels").Count);
 			Assert.Equal("Green Hedges", game.CurrentLevel.Title);
 
-			TestUi.Tap(game, layout.EighthRect);
+			TestUi.Tap(game, layout.CloseButtonRect);
 			Assert.False(game.Visible);
 			Assert.True(TestUi.MenuShown(form));
 			form.Close();
